@@ -1,0 +1,59 @@
+using RbdApi;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace RbdApi
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:rbd1")]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("wsdl", "2.0.50727.3038")]
+    public class AcknowledgeAlarmRequestType
+    {
+        private ManagedObjectReference _thisField;
+
+        private ManagedObjectReference alarmField;
+
+        private ManagedObjectReference entityField;
+
+        public ManagedObjectReference _this
+        {
+            get
+            {
+                return this._thisField;
+            }
+            set
+            {
+                this._thisField = value;
+            }
+        }
+
+        public ManagedObjectReference alarm
+        {
+            get
+            {
+                return this.alarmField;
+            }
+            set
+            {
+                this.alarmField = value;
+            }
+        }
+
+        public ManagedObjectReference entity
+        {
+            get
+            {
+                return this.entityField;
+            }
+            set
+            {
+                this.entityField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using RbdApi;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace RbdApi
+{
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(Namespace = "urn:rbd1")]
+    [GeneratedCode("wsdl", "2.0.50727.3038")]
+    public class CreateAlarmRequestType
+    {
+        private ManagedObjectReference _thisField;
+
+        private ManagedObjectReference entityField;
+
+        private AlarmSpec specField;
+
+        public ManagedObjectReference _this
+        {
+            get
+            {
+                return this._thisField;
+            }
+            set
+            {
+                this._thisField = value;
+            }
+        }
+
+        public ManagedObjectReference entity
+        {
+            get
+            {
+                return this.entityField;
+            }
+            set
+            {
+                this.entityField = value;
+            }
+        }
+
+        public AlarmSpec spec
+        {
+            get
+            {
+                return this.specField;
+            }
+            set
+            {
+                this.specField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+namespace RbdApi {
+    /// Represents the properties.
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:rbd1")]
+    public class HostPlugStoreTopologyDevice : DynamicData {
+        private string keyField;
+        private string lunField;
+        private string[] pathField;
+
+        /// Gets or sets the key value.
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        /// Gets or sets the lun value.
+        public string lun {
+            get {
+                return this.lunField;
+            }
+            set {
+                this.lunField = value;
+            }
+        }
+
+        /// Gets or sets an array of path.
+        [XmlElement("path")]
+        public string[] path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using RbdApi;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace RbdApi
+{
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(Namespace = "urn:rbd1")]
+    [GeneratedCode("wsdl", "2.0.50727.3038")]
+    public class SetDisplayTopologyRequestType
+    {
+        private ManagedObjectReference _thisField;
+
+        private VirtualMachineDisplayTopology[] displaysField;
+
+        public ManagedObjectReference _this
+        {
+            get
+            {
+                return this._thisField;
+            }
+            set
+            {
+                this._thisField = value;
+            }
+        }
+
+        [XmlElement("displays")]
+        public VirtualMachineDisplayTopology[] displays
+        {
+            get
+            {
+                return this.displaysField;
+            }
+            set
+            {
+                this.displaysField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+using System.Web.Services;
+using System.ComponentModel;
+using System.Web.Services.Protocols;
+using System;
+using System.Xml.Serialization;
+
+namespace RbdApi {
+
+    [Serializable()]
+	[XmlType(Namespace="urn:rbd1")]
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+    public class HostMultipathStateInfoPath : DynamicData {
+        private string nameField;
+
+        private string pathStateField;
+
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        public string pathState {
+            get {
+                return this.pathStateField;
+            }
+            set {
+                this.pathStateField = value;
+            }
+        }
+    }
+}
