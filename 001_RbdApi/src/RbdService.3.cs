@@ -44,31 +44,31 @@ namespace RbdApi {
         /// one notification never affects another.
         /// </summary>
         public event RbdSessionIsActiveCompletedEventHandler RbdSessionIsActiveCompleted {
-            add { AddEventHandler(ref ce, value); }
-            remove { RemoveEventHandler(ref ce, value); }
+            add { AddEventHandler(ref rbdSessionIsActiveCompletedHandler, value); }
+            remove { RemoveEventHandler(ref rbdSessionIsActiveCompletedHandler, value); }
         }
         
         public event RbdUserLoginCompletedEventHandler RbdUserLoginCompleted {
-            add { AddEventHandler(ref cf, value); }
-            remove { RemoveEventHandler(ref cf, value); }
+            add { AddEventHandler(ref rbdUserLoginCompletedHandler, value); }
+            remove { RemoveEventHandler(ref rbdUserLoginCompletedHandler, value); }
         }
         
         public event RbdUserLogoutCompletedEventHandler RbdUserLogoutCompleted {
-            add { AddEventHandler(ref cg, value); }
-            remove { RemoveEventHandler(ref cg, value); }
+            add { AddEventHandler(ref rbdUserLogoutCompletedHandler, value); }
+            remove { RemoveEventHandler(ref rbdUserLogoutCompletedHandler, value); }
         }
         
         /// <summary>
         /// Fires when a background rule-set update has finished.
         /// </summary>
         public event UpdateWorkingRuleSetCompletedEventHandler UpdateWorkingRuleSetCompleted {
-            add { AddEventHandler(ref ch, value); }
-            remove { RemoveEventHandler(ref ch, value); }
+            add { AddEventHandler(ref updateWorkingRuleSetCompletedHandler, value); }
+            remove { RemoveEventHandler(ref updateWorkingRuleSetCompletedHandler, value); }
         }
         
         public event RevertToLiveCompletedEventHandler RevertToLiveCompleted {
-            add { AddEventHandler(ref ci, value); }
-            remove { RemoveEventHandler(ref ci, value); }
+            add { AddEventHandler(ref revertToLiveCompletedHandler, value); }
+            remove { RemoveEventHandler(ref revertToLiveCompletedHandler, value); }
         }
         
         /// <summary>
@@ -76,58 +76,58 @@ namespace RbdApi {
         /// or permission call.
         /// </summary>
         public event AddAuthorizationRoleCompletedEventHandler AddAuthorizationRoleCompleted {
-            add { AddEventHandler(ref cj, value); }
-            remove { RemoveEventHandler(ref cj, value); }
+            add { AddEventHandler(ref addAuthorizationRoleCompletedHandler, value); }
+            remove { RemoveEventHandler(ref addAuthorizationRoleCompletedHandler, value); }
         }
         
         public event RemoveAuthorizationRoleCompletedEventHandler RemoveAuthorizationRoleCompleted {
-            add { AddEventHandler(ref ck, value); }
-            remove { RemoveEventHandler(ref ck, value); }
+            add { AddEventHandler(ref removeAuthorizationRoleCompletedHandler, value); }
+            remove { RemoveEventHandler(ref removeAuthorizationRoleCompletedHandler, value); }
         }
         
         public event UpdateAuthorizationRoleCompletedEventHandler UpdateAuthorizationRoleCompleted {
-            add { AddEventHandler(ref cl, value); }
-            remove { RemoveEventHandler(ref cl, value); }
+            add { AddEventHandler(ref updateAuthorizationRoleCompletedHandler, value); }
+            remove { RemoveEventHandler(ref updateAuthorizationRoleCompletedHandler, value); }
         }
         
         public event MergePermissionsCompletedEventHandler MergePermissionsCompleted {
-            add { AddEventHandler(ref cm, value); }
-            remove { RemoveEventHandler(ref cm, value); }
+            add { AddEventHandler(ref mergePermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref mergePermissionsCompletedHandler, value); }
         }
         
         public event RetrieveRolePermissionsCompletedEventHandler RetrieveRolePermissionsCompleted {
-            add { AddEventHandler(ref cn, value); }
-            remove { RemoveEventHandler(ref cn, value); }
+            add { AddEventHandler(ref retrieveRolePermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveRolePermissionsCompletedHandler, value); }
         }
         
         public event RetrieveEntityPermissionsCompletedEventHandler RetrieveEntityPermissionsCompleted {
-            add { AddEventHandler(ref co, value); }
-            remove { RemoveEventHandler(ref co, value); }
+            add { AddEventHandler(ref retrieveEntityPermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveEntityPermissionsCompletedHandler, value); }
         }
         
         public event RetrieveAllPermissionsCompletedEventHandler RetrieveAllPermissionsCompleted {
-            add { AddEventHandler(ref cp, value); }
-            remove { RemoveEventHandler(ref cp, value); }
+            add { AddEventHandler(ref retrieveAllPermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveAllPermissionsCompletedHandler, value); }
         }
         
         public event SetEntityPermissionsCompletedEventHandler SetEntityPermissionsCompleted {
-            add { AddEventHandler(ref cq, value); }
-            remove { RemoveEventHandler(ref cq, value); }
+            add { AddEventHandler(ref setEntityPermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref setEntityPermissionsCompletedHandler, value); }
         }
         
         public event ResetEntityPermissionsCompletedEventHandler ResetEntityPermissionsCompleted {
-            add { AddEventHandler(ref cr, value); }
-            remove { RemoveEventHandler(ref cr, value); }
+            add { AddEventHandler(ref resetEntityPermissionsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref resetEntityPermissionsCompletedHandler, value); }
         }
         
         public event RemoveEntityPermissionCompletedEventHandler RemoveEntityPermissionCompleted {
-            add { AddEventHandler(ref ct, value); }
-            remove { RemoveEventHandler(ref ct, value); }
+            add { AddEventHandler(ref removeEntityPermissionCompletedHandler, value); }
+            remove { RemoveEventHandler(ref removeEntityPermissionCompletedHandler, value); }
         }
         
         public event HasPrivilegeOnEntityCompletedEventHandler HasPrivilegeOnEntityCompleted {
-            add { AddEventHandler(ref cu, value); }
-            remove { RemoveEventHandler(ref cu, value); }
+            add { AddEventHandler(ref hasPrivilegeOnEntityCompletedHandler, value); }
+            remove { RemoveEventHandler(ref hasPrivilegeOnEntityCompletedHandler, value); }
         }
         
         /// <summary>
@@ -135,61 +135,61 @@ namespace RbdApi {
         /// has finished.
         /// </summary>
         public event ReconfigureCluster_TaskCompletedEventHandler ReconfigureCluster_TaskCompleted {
-            add { AddEventHandler(ref cv, value); }
-            remove { RemoveEventHandler(ref cv, value); }
+            add { AddEventHandler(ref reconfigureCluster_TaskCompletedHandler, value); }
+            remove { RemoveEventHandler(ref reconfigureCluster_TaskCompletedHandler, value); }
         }
         
         public event ApplyRecommendationCompletedEventHandler ApplyRecommendationCompleted {
-            add { AddEventHandler(ref cw, value); }
-            remove { RemoveEventHandler(ref cw, value); }
+            add { AddEventHandler(ref applyRecommendationCompletedHandler, value); }
+            remove { RemoveEventHandler(ref applyRecommendationCompletedHandler, value); }
         }
         
         public event CancelRecommendationCompletedEventHandler CancelRecommendationCompleted {
-            add { AddEventHandler(ref cx, value); }
-            remove { RemoveEventHandler(ref cx, value); }
+            add { AddEventHandler(ref cancelRecommendationCompletedHandler, value); }
+            remove { RemoveEventHandler(ref cancelRecommendationCompletedHandler, value); }
         }
         
         public event RecommendHostsForVmCompletedEventHandler RecommendHostsForVmCompleted {
-            add { AddEventHandler(ref cy, value); }
-            remove { RemoveEventHandler(ref cy, value); }
+            add { AddEventHandler(ref recommendHostsForVmCompletedHandler, value); }
+            remove { RemoveEventHandler(ref recommendHostsForVmCompletedHandler, value); }
         }
         
         public event AddHost_TaskCompletedEventHandler AddHost_TaskCompleted {
-            add { AddEventHandler(ref cz, value); }
-            remove { RemoveEventHandler(ref cz, value); }
+            add { AddEventHandler(ref addHost_TaskCompletedHandler, value); }
+            remove { RemoveEventHandler(ref addHost_TaskCompletedHandler, value); }
         }
         
         public event MoveInto_TaskCompletedEventHandler MoveInto_TaskCompleted {
-            add { AddEventHandler(ref da, value); }
-            remove { RemoveEventHandler(ref da, value); }
+            add { AddEventHandler(ref moveInto_TaskCompletedHandler, value); }
+            remove { RemoveEventHandler(ref moveInto_TaskCompletedHandler, value); }
         }
         
         public event MoveHostInto_TaskCompletedEventHandler MoveHostInto_TaskCompleted {
-            add { AddEventHandler(ref db, value); }
-            remove { RemoveEventHandler(ref db, value); }
+            add { AddEventHandler(ref moveHostInto_TaskCompletedHandler, value); }
+            remove { RemoveEventHandler(ref moveHostInto_TaskCompletedHandler, value); }
         }
         
         /// <summary>
-        /// Uses field dd; cc and dc are not among the fields used in this part.
+        /// Uses field refreshRecommendationCompletedHandler.
         /// </summary>
         public event RefreshRecommendationCompletedEventHandler RefreshRecommendationCompleted {
-            add { AddEventHandler(ref dd, value); }
-            remove { RemoveEventHandler(ref dd, value); }
+            add { AddEventHandler(ref refreshRecommendationCompletedHandler, value); }
+            remove { RemoveEventHandler(ref refreshRecommendationCompletedHandler, value); }
         }
         
         public event RetrieveDasAdvancedRuntimeInfoCompletedEventHandler RetrieveDasAdvancedRuntimeInfoCompleted {
-            add { AddEventHandler(ref de, value); }
-            remove { RemoveEventHandler(ref de, value); }
+            add { AddEventHandler(ref retrieveDasAdvancedRuntimeInfoCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveDasAdvancedRuntimeInfoCompletedHandler, value); }
         }
         
         public event ClusterEnterMaintenanceModeCompletedEventHandler ClusterEnterMaintenanceModeCompleted {
-            add { AddEventHandler(ref df, value); }
-            remove { RemoveEventHandler(ref df, value); }
+            add { AddEventHandler(ref clusterEnterMaintenanceModeCompletedHandler, value); }
+            remove { RemoveEventHandler(ref clusterEnterMaintenanceModeCompletedHandler, value); }
         }
         
         public event ReconfigureComputeResource_TaskCompletedEventHandler ReconfigureComputeResource_TaskCompleted {
-            add { AddEventHandler(ref dg, value); }
-            remove { RemoveEventHandler(ref dg, value); }
+            add { AddEventHandler(ref reconfigureComputeResource_TaskCompletedHandler, value); }
+            remove { RemoveEventHandler(ref reconfigureComputeResource_TaskCompletedHandler, value); }
         }
     }
 }

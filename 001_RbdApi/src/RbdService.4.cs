@@ -16,91 +16,91 @@ namespace RbdApi {
         /// </summary>
         public event CancelRetrievePropertiesExCompletedEventHandler CancelRetrievePropertiesExCompleted {
             add {
-                CancelRetrievePropertiesExCompletedEventHandler current = this.yj;
+                CancelRetrievePropertiesExCompletedEventHandler current = this.cancelRetrievePropertiesExCompletedHandler;
                 CancelRetrievePropertiesExCompletedEventHandler previous;
                 do {
                     previous = current;
                     // CompareExchange returns the value the field held before the call. Equal to
                     // previous means our combined chain was stored; anything else means we lost a
                     // race and must rebuild.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yj, (CancelRetrievePropertiesExCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.cancelRetrievePropertiesExCompletedHandler, (CancelRetrievePropertiesExCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             // Same retry loop as add, using Delegate.Remove. Removing a handler that was never
             // added leaves the chain unchanged, and removing the last one stores null.
             remove {
-                CancelRetrievePropertiesExCompletedEventHandler current = this.yj;
+                CancelRetrievePropertiesExCompletedEventHandler current = this.cancelRetrievePropertiesExCompletedHandler;
                 CancelRetrievePropertiesExCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yj, (CancelRetrievePropertiesExCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.cancelRetrievePropertiesExCompletedHandler, (CancelRetrievePropertiesExCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         /// <summary>
         /// Same compare-and-swap accessor pattern as CancelRetrievePropertiesExCompleted, over the
-        /// field yk.
+        /// field createPropertyCollectorCompletedHandler.
         /// </summary>
         public event CreatePropertyCollectorCompletedEventHandler CreatePropertyCollectorCompleted {
             add {
-                CreatePropertyCollectorCompletedEventHandler current = this.yk;
+                CreatePropertyCollectorCompletedEventHandler current = this.createPropertyCollectorCompletedHandler;
                 CreatePropertyCollectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yk, (CreatePropertyCollectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createPropertyCollectorCompletedHandler, (CreatePropertyCollectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                CreatePropertyCollectorCompletedEventHandler current = this.yk;
+                CreatePropertyCollectorCompletedEventHandler current = this.createPropertyCollectorCompletedHandler;
                 CreatePropertyCollectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yk, (CreatePropertyCollectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createPropertyCollectorCompletedHandler, (CreatePropertyCollectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, over the field yl.
+        /// Same compare-and-swap accessor pattern, over the field destroyPropertyCollectorCompletedHandler.
         /// </summary>
         public event DestroyPropertyCollectorCompletedEventHandler DestroyPropertyCollectorCompleted {
             add {
-                DestroyPropertyCollectorCompletedEventHandler current = this.yl;
+                DestroyPropertyCollectorCompletedEventHandler current = this.destroyPropertyCollectorCompletedHandler;
                 DestroyPropertyCollectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yl, (DestroyPropertyCollectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyPropertyCollectorCompletedHandler, (DestroyPropertyCollectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                DestroyPropertyCollectorCompletedEventHandler current = this.yl;
+                DestroyPropertyCollectorCompletedEventHandler current = this.destroyPropertyCollectorCompletedHandler;
                 DestroyPropertyCollectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.yl, (DestroyPropertyCollectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyPropertyCollectorCompletedHandler, (DestroyPropertyCollectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, over the field ym.
+        /// Same compare-and-swap accessor pattern, over the field destroyPropertyFilterCompletedHandler.
         /// </summary>
         public event DestroyPropertyFilterCompletedEventHandler DestroyPropertyFilterCompleted {
             add {
-                DestroyPropertyFilterCompletedEventHandler current = this.ym;
+                DestroyPropertyFilterCompletedEventHandler current = this.destroyPropertyFilterCompletedHandler;
                 DestroyPropertyFilterCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ym, (DestroyPropertyFilterCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyPropertyFilterCompletedHandler, (DestroyPropertyFilterCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                DestroyPropertyFilterCompletedEventHandler current = this.ym;
+                DestroyPropertyFilterCompletedEventHandler current = this.destroyPropertyFilterCompletedHandler;
                 DestroyPropertyFilterCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ym, (DestroyPropertyFilterCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.destroyPropertyFilterCompletedHandler, (DestroyPropertyFilterCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -165,9 +165,9 @@ namespace RbdApi {
         /// so only Error, Cancelled and UserState are passed on.
         /// </summary>
         private void OnSetRbdConfigurationOptionOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.setRbdConfigurationOptionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setRbdConfigurationOptionCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,12 +216,12 @@ namespace RbdApi {
         
         /// <summary>
         /// Results, not just the error state, are handed to the event args so subscribers can read
-        /// the returned option. The event is raised only when b is non-null.
+        /// the returned option. The event is raised only when getRbdConfigurationOptionCompletedHandler is non-null.
         /// </summary>
         private void OnGetRbdConfigurationOptionOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.getRbdConfigurationOptionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new GetRbdConfigurationOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRbdConfigurationOptionCompletedHandler(this, new GetRbdConfigurationOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,12 +260,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when c is non-null, carrying the returned array in the event args.
+        /// Raised only when getRbdConfigurationOptionListCompletedHandler is non-null, carrying the returned array in the event args.
         /// </summary>
         private void OnGetRbdConfigurationOptionListOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.getRbdConfigurationOptionListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new GetRbdConfigurationOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRbdConfigurationOptionListCompletedHandler(this, new GetRbdConfigurationOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,14 +325,14 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Runs when the async call finishes. The completion is raised only if the field d is
+        /// Runs when the async call finishes. The completion is raised only if the field addCertificateCompletedHandler is
         /// non-null, so with no subscriber the outcome, including any error, is not reported
         /// anywhere.
         /// </summary>
         private void OnAddCertificateOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.addCertificateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCertificateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,12 +371,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when f is non-null, carrying the certificate entries in the event args.
+        /// Raised only when getCertificatesCompletedHandler is non-null, carrying the certificate entries in the event args.
         /// </summary>
         private void OnGetCertificatesOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.getCertificatesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new GetCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCertificatesCompletedHandler(this, new GetCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,13 +415,13 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when g is non-null. There is no return value, only the error and cancel
+        /// Raised only when removeCertificatesByIdCompletedHandler is non-null. There is no return value, only the error and cancel
         /// state.
         /// </summary>
         private void OnRemoveCertificatesByIdOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.removeCertificatesByIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeCertificatesByIdCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,12 +460,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when h is non-null.
+        /// Raised only when removeCertificatesByHostIdCompletedHandler is non-null.
         /// </summary>
         private void OnRemoveCertificatesByHostIdOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.removeCertificatesByHostIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeCertificatesByHostIdCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,12 +504,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when i is non-null, carrying the host array in the event args.
+        /// Raised only when retrieveDiscoveredHostsCompletedHandler is non-null, carrying the host array in the event args.
         /// </summary>
         private void OnRetrieveDiscoveredHostsOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.retrieveDiscoveredHostsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new RetrieveDiscoveredHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveDiscoveredHostsCompletedHandler(this, new RetrieveDiscoveredHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -551,12 +551,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when j is non-null, carrying the returned host array.
+        /// Raised only when deleteDiscoveredHostsCompletedHandler is non-null, carrying the returned host array.
         /// </summary>
         private void OnDeleteDiscoveredHostsOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.deleteDiscoveredHostsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new DeleteDiscoveredHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDiscoveredHostsCompletedHandler(this, new DeleteDiscoveredHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,12 +591,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when k is non-null.
+        /// Raised only when retrieveUnprovisionedHostsCompletedHandler is non-null.
         /// </summary>
         private void OnRetrieveUnprovisionedHostsOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.retrieveUnprovisionedHostsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new RetrieveUnprovisionedHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUnprovisionedHostsCompletedHandler(this, new RetrieveUnprovisionedHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -638,12 +638,12 @@ namespace RbdApi {
         }
         
         /// <summary>
-        /// Raised only when l is non-null, carrying the association array in the event args.
+        /// Raised only when retrieveHostAssociationsCompletedHandler is non-null, carrying the association array in the event args.
         /// </summary>
         private void OnRetrieveHostAssociationsOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.retrieveHostAssociationsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new RetrieveHostAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveHostAssociationsCompletedHandler(this, new RetrieveHostAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
