@@ -82,7 +82,7 @@ namespace EvteTo.DeployAutomation
                Console.WriteLine("Downloading {0}", vib);
                EvteTo.ImageBuilder.Impl.Task t = depotManager.DownloadPackage(tempFile, vib.Guid, noSigCheck);
 
-               FileInfo fi = new FileInfo(tempFile);
+               System.IO.FileInfo fi = new System.IO.FileInfo(tempFile);
                try
                {
                   while (!t.Done)

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using RbdApi = EvteTo.DeployAutomation.SoapService50;
 
 namespace EvteTo.DeployAutomation.Client50 {
    /// <summary>

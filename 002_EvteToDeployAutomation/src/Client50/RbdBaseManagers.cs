@@ -8,6 +8,26 @@ using EvteTo.DeployAutomation.Types;
 namespace EvteTo.DeployAutomation.Client50
 {
    /// <summary>
+   /// Base of the client's managers: each keeps the client through which it reaches the server.
+   /// </summary>
+   public abstract class RbdBaseManager
+   {
+      protected readonly RbdClient _rbdClient;
+
+      protected RbdBaseManager(RbdClient client)
+      {
+         _rbdClient = client;
+      }
+   }
+
+   public class ConfigurationManager : RbdBaseManager
+   {
+      public ConfigurationManager(RbdClient client) : base (client)
+      {
+      }
+   }
+
+   /// <summary>
    /// Reads, updates and activates rule sets, and looks up rules. Only the first rule set in each
    /// list the server returns is used.
    /// </summary>

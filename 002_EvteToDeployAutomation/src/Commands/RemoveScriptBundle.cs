@@ -17,7 +17,6 @@ using EvteTo.DeployAutomation.Commands;
 
 using EvteTo.DeployAutomation.Types;
 
-using RbdApi = EvteTo.DeployAutomation.SoapService50;
 
 namespace EvteTo.DeployAutomation.Commands {
    /// <summary>

@@ -18,7 +18,7 @@ using EvteTo.DeployAutomation.Commands;
 
 using EvteTo.DeployAutomation.Types;
 
-using EvteTo.DeployAutomation.SoapService50;
+using RbdApi;
 
 namespace EvteTo.DeployAutomation.Commands
 {

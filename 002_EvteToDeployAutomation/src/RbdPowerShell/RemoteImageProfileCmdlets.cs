@@ -17,7 +17,7 @@ namespace EvteTo.DeployAutomation.RbdPowerShell
       /// Local image profiles are converted to remote profiles through their WSDL form, one by one
       /// or as an array. Other input is returned unchanged.
       /// </summary>
-      private object ConvertProfile(object input)
+      protected override object ConvertProfile(object input)
       {
          // Generic object lists are copied to object[]. An object[] does not match the
          // ImageProfile[] branch below, so such lists fall through unchanged.
