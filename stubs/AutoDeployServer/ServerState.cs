@@ -164,7 +164,9 @@ namespace AutoDeployServer
          DateTime now = DateTime.UtcNow;
          if (entry == null)
          {
-            entry = new RbdCustomCertificateStoreCustomCertificateEntry { key = _nextId++, hostId = hostId, timeCreated = now };
+            entry = new RbdCustomCertificateStoreCustomCertificateEntry {
+               key = _certificates.Values.Select(e => e.key).DefaultIfEmpty(0).Max() + 1, hostId = hostId, timeCreated = now
+            };
             _certificates[entry.key.ToString()] = entry;
          }
          entry.expirationTime = expiration;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Management.Automation;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.DeployAutomation.Types;
@@ -34,7 +35,7 @@ namespace EvteTo.DeployAutomation.Tests
                [EvteTo.DeployAutomation.RbdClientManager]::GetConnectedRbdClient($server.Id) -eq $null
                [EvteTo.DeployAutomation.RbdBaseCmdlet]::GetDefaultRbdServers().Count
                Disconnect-AutoDeployServer localhost");
-            Assert.Empty(errors);
+            Assert.Equal(new string[0], errors.Select(e => e.ToString()));
             var server = (RbdServer)output[0].BaseObject;
             Assert.Equal(("localhost", _server.Port, "admin", "/RBDSERVER=admin@localhost:" + _server.Port + "/"),
                (server.Name, server.Port, server.User, server.Id));

@@ -18,7 +18,7 @@ namespace EvteTo.DeployAutomation.Tests
 {
    /// <summary>
    /// Starts the deployment server stand-in on a free loopback port for the whole test run, with
-   /// two script bundles (alpha: a.sh, b.sh; beta: c.sh) and a management session key.
+   /// three script bundles (alpha: a.sh, b.sh; beta: c.sh; gamma: d.sh) and a management session key.
    /// </summary>
    public sealed class ServerFixture : IDisposable
    {
@@ -51,7 +51,8 @@ namespace EvteTo.DeployAutomation.Tests
             Path.Combine(Root, "stubs", "AutoDeployServer", "bin", configuration, "net10.0", "AutoDeployServer.dll"),
             "--cert", Path.Combine(Root, ".cert", "cert.pem"), "--key", Path.Combine(Root, ".cert", "key.pem"),
             "--user", User, "--password", Password, "--port", Port.ToString(), "--vc-session", ManagementSession,
-            "--bundle", MakeBundle("alpha.tgz", "a.sh", "b.sh"), "--bundle", MakeBundle("beta.tgz", "c.sh") })
+            "--bundle", MakeBundle("alpha.tgz", "a.sh", "b.sh"), "--bundle", MakeBundle("beta.tgz", "c.sh"),
+            "--bundle", MakeBundle("gamma.tgz", "d.sh") })
          {
             start.ArgumentList.Add(arg);
          }
