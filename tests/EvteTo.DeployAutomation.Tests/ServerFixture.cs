@@ -64,7 +64,7 @@ namespace EvteTo.DeployAutomation.Tests
          Assert.NotNull(line);
       }
 
-      /// <summary>A gzip compressed tar archive holding the named files.</summary>
+      /// <summary>A gzip compressed tar archive holding the named files (a name ending in / is a folder).</summary>
       public static byte[] Archive(params string[] files)
       {
          var data = new MemoryStream();
@@ -73,7 +73,7 @@ namespace EvteTo.DeployAutomation.Tests
          {
             foreach (string file in files)
             {
-               tar.WriteEntry(new PaxTarEntry(TarEntryType.RegularFile, file) {
+               tar.WriteEntry(file.EndsWith("/") ? new PaxTarEntry(TarEntryType.Directory, file) : new PaxTarEntry(TarEntryType.RegularFile, file) {
                   DataStream = new MemoryStream(Encoding.UTF8.GetBytes("echo " + file))
                });
             }
