@@ -20,8 +20,9 @@ namespace EvteTo.DeployAutomation.RbdPowerShell
       protected override object ConvertProfile(object input)
       {
          // Generic object lists are copied to object[]. An object[] does not match the
-         // ImageProfile[] branch below, so such lists fall through unchanged.
-         if (input is IList<Object>)
+         // ImageProfile[] branch below, so such lists fall through unchanged. An ImageProfile[] is
+         // an IList<Object> too (array covariance), so it is let through to that branch.
+         if (input is IList<Object> && !(input is EvteTo.ImageBuilder.Types.ImageProfile[]))
          {
             IList<Object> toProcess = (IList<Object>)input;
             Object[] array = new Object[toProcess.Count];
