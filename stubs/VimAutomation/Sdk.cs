@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
 
 namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
 {
-   /// <summary>The SDK's error categories; each maps to PowerShell's category of the same name.</summary>
+   /// <summary>The SDK's error categories; InvalidConnectionState is PowerShell's ConnectionError, the others have PowerShell's names.</summary>
    public enum ErrorCategory
    {
       NotSpecified,
@@ -47,7 +47,8 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
 
       internal ErrorRecord ToErrorRecord(object target)
       {
-         var category = (System.Management.Automation.ErrorCategory)Enum.Parse(typeof(System.Management.Automation.ErrorCategory), Category.ToString());
+         var category = Category == ErrorCategory.InvalidConnectionState ? System.Management.Automation.ErrorCategory.ConnectionError :
+            (System.Management.Automation.ErrorCategory)Enum.Parse(typeof(System.Management.Automation.ErrorCategory), Category.ToString());
          return new ErrorRecord(this, ErrorId, category, target);
       }
    }

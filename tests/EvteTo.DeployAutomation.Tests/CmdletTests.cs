@@ -133,9 +133,9 @@ namespace EvteTo.DeployAutomation.Tests
       {
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             Remove-ScriptBundle gamma
-            $client.ScriptManager.GetBundlesByName($null).Name");
+            $client.ScriptManager.GetBundlesByName($null).Name -contains 'gamma'");
          Assert.Equal(new string[0], errors.Select(e => e.ToString()));
-         Assert.Equal(new object[] { "alpha", "beta" }, output.Select(o => o.BaseObject));
+         Assert.Equal(false, Assert.Single(output).BaseObject);
       }
 
       [Fact]

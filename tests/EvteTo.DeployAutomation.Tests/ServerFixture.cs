@@ -18,7 +18,8 @@ namespace EvteTo.DeployAutomation.Tests
 {
    /// <summary>
    /// Starts the deployment server stand-in on a free loopback port for the whole test run, with
-   /// three script bundles (alpha: a.sh, b.sh; beta: c.sh; gamma: d.sh) and a management session key.
+   /// four script bundles (alpha: a.sh, b.sh; beta: c.sh; gamma: d.sh; delta: e.sh) and a management
+   /// session key.
    /// </summary>
    public sealed class ServerFixture : IDisposable
    {
@@ -52,7 +53,7 @@ namespace EvteTo.DeployAutomation.Tests
             "--cert", Path.Combine(Root, ".cert", "cert.pem"), "--key", Path.Combine(Root, ".cert", "key.pem"),
             "--user", User, "--password", Password, "--port", Port.ToString(), "--vc-session", ManagementSession,
             "--bundle", MakeBundle("alpha.tgz", "a.sh", "b.sh"), "--bundle", MakeBundle("beta.tgz", "c.sh"),
-            "--bundle", MakeBundle("gamma.tgz", "d.sh") })
+            "--bundle", MakeBundle("gamma.tgz", "d.sh"), "--bundle", MakeBundle("delta.tgz", "e.sh") })
          {
             start.ArgumentList.Add(arg);
          }
