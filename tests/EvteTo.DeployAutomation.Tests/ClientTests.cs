@@ -17,11 +17,6 @@ namespace EvteTo.DeployAutomation.Tests
          _server = server;
       }
 
-      private static string Unique(string prefix)
-      {
-         return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-      }
-
       /// <summary>Creates rules by name and builds a rule set spec of them.</summary>
       private const string Rules = "$webService = $client.RbdConnectivityService.WebService\n" +
          "function NewRule($name) { $null = New-LCMClusterRuleWithTransform -Name $name -AllHosts -LcmCluster c1 -NoSignatureCheck }\n" +
@@ -32,7 +27,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void UpdateWorkingRuleSetActivatesUnlessTold()
       {
-         string[] names = { Unique("rule"), Unique("rule"), Unique("rule") };
+         string[] names = { ServerFixture.Unique("rule"), ServerFixture.Unique("rule"), ServerFixture.Unique("rule") };
          var (output, errors) = _server.Run(ServerFixture.Connect + Rules + @"
             $names | % { NewRule $_ }
             $rules = $client.RuleManager
@@ -54,7 +49,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void ActivationThatTheServerRefusesIsTriedFiveTimes()
       {
-         string name = Unique("rule");
+         string name = ServerFixture.Unique("rule");
          var watch = Stopwatch.StartNew();
          var (output, errors) = _server.Run(ServerFixture.Connect + Rules + @"
             NewRule $name; NewRule $name
@@ -67,7 +62,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void RulesByNameHideDotRulesAndRepeatPerMatchingPattern()
       {
-         string prefix = Unique("rule");
+         string prefix = ServerFixture.Unique("rule");
          var (output, errors) = _server.Run(ServerFixture.Connect + Rules + @"
             NewRule ($prefix + '-a'); NewRule ('.' + $prefix + '-hidden')
             ($client.RuleManager.GetRulesByName($null).Name | ? { $_ -like ('*' + $prefix + '*') }) -join ','
@@ -80,7 +75,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void ProxyServersAreListedFoundAndRemoved()
       {
-         string[] addresses = { Unique("proxy") + ":3128", Unique("proxy") + ":3128" };
+         string[] addresses = { ServerFixture.Unique("proxy") + ":3128", ServerFixture.Unique("proxy") + ":3128" };
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             $list = $client.ProxyServerList
             $added = $addresses | % { $list.AddProxyServer($_) }
@@ -101,7 +96,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void PxeProfilesByNameShowTheirConfigAndClusterImage()
       {
-         string cluster = Unique("domain");
+         string cluster = ServerFixture.Unique("domain");
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             $null = New-LCMClusterRuleWithTransform -Name $cluster -AllHosts -LcmCluster $cluster -NoSignatureCheck
             $profiles = $client.PxeProfileManager

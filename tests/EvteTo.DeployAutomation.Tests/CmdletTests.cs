@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using EvteTo.DeployAutomation.Types;
 using RbdApi;
 using Xunit;
@@ -19,32 +17,13 @@ namespace EvteTo.DeployAutomation.Tests
          _server = server;
       }
 
-      private static string Unique(string prefix)
-      {
-         return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-      }
-
-      /// <summary>Writes a self-signed certificate and its key as PEM files; returns both paths.</summary>
-      private (string Cert, string Key, DateTime NotAfter) MakeCertificate(int days)
-      {
-         using (RSA rsa = RSA.Create(2048))
-         {
-            var request = new CertificateRequest("CN=" + Unique("host"), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-            X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(days));
-            string path = Path.Combine(_server.WorkDir, Unique("cert"));
-            File.WriteAllText(path + ".pem", certificate.ExportCertificatePem());
-            File.WriteAllText(path + ".key", rsa.ExportPkcs8PrivateKeyPem());
-            return (path + ".pem", path + ".key", certificate.NotAfter.ToUniversalTime());
-         }
-      }
-
       private const string Entries = "$client.RbdConnectivityService.WebService.GetCertificates($client.CustomCertificateStore.CustomCertificateStoreRef)";
 
       [Fact]
       public void AddCustomCertificateStoresTheEntry()
       {
-         var certificate = MakeCertificate(30);
-         string host = Unique("host");
+         var certificate = _server.MakeCertificate(30);
+         string host = ServerFixture.Unique("host");
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             Add-CustomCertificate -HostId $hostId -Certificate $cert -Key $key
             " + Entries + " | ? hostId -eq $hostId",
@@ -58,8 +37,8 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void GetCustomCertificatesWritesOneEntryPerCertificate()
       {
-         var certificate = MakeCertificate(30);
-         string[] hosts = { Unique("host"), Unique("host") };
+         var certificate = _server.MakeCertificate(30);
+         string[] hosts = { ServerFixture.Unique("host"), ServerFixture.Unique("host") };
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             $hosts | % { Add-CustomCertificate -HostId $_ -Certificate $cert -Key $key }
             Get-CustomCertificates | ? HostId -in $hosts",
@@ -74,8 +53,8 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void RemoveCustomCertificatesRemovesExactlyThose()
       {
-         var certificate = MakeCertificate(30);
-         string[] hosts = { Unique("host"), Unique("host"), Unique("host") };
+         var certificate = _server.MakeCertificate(30);
+         string[] hosts = { ServerFixture.Unique("host"), ServerFixture.Unique("host"), ServerFixture.Unique("host") };
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             $hosts | % { Add-CustomCertificate -HostId $_ -Certificate $cert -Key $key }
             $first = (Get-CustomCertificates | ? HostId -eq $hosts[0]).CertificateId
@@ -90,9 +69,9 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void CertificateCmdletsRefuseDuplicatesMissingFilesAndNoSelection()
       {
-         var first = MakeCertificate(30);
-         var second = MakeCertificate(60);
-         string host = Unique("host");
+         var first = _server.MakeCertificate(30);
+         var second = _server.MakeCertificate(60);
+         string host = ServerFixture.Unique("host");
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             Add-CustomCertificate -HostId $hostId -Certificate $cert -Key $key
             Add-CustomCertificate -HostId $hostId -Certificate $cert2 -Key $key2
@@ -118,7 +97,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void SetScriptBundleAssociationMovesHostsToTheBundle()
       {
-         string[] hosts = { Unique("host"), Unique("host") };
+         string[] hosts = { ServerFixture.Unique("host"), ServerFixture.Unique("host") };
          var (output, errors) = _server.Run(ServerFixture.Connect + Associated + @"
             Set-ScriptBundleAssociation -Bundle alpha -Entities $hosts
             Set-ScriptBundleAssociation beta $hosts[0]
@@ -158,7 +137,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void NewLcmClusterRuleCreatesTheRuleAndItsClusterProfile()
       {
-         string rule = Unique("rule"), other = Unique("rule"), cluster = Unique("domain");
+         string rule = ServerFixture.Unique("rule"), other = ServerFixture.Unique("rule"), cluster = ServerFixture.Unique("domain");
          var (output, errors) = _server.Run(ServerFixture.Connect + Spec + @"
             (New-LCMClusterRuleWithTransform -Name $rule -Pattern 'vendor=Acme,Zeta', 'asset==rack-1,row-2' -LcmCluster $cluster -NoSignatureCheck -Item alpha).type
             $null = New-LCMClusterRuleWithTransform -Name $other -AllHosts -LcmCluster $cluster -NoSignatureCheck
@@ -178,7 +157,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void SetLcmClusterRuleReplacesTheSpec()
       {
-         string rule = Unique("rule"), cluster = Unique("domain");
+         string rule = ServerFixture.Unique("rule"), cluster = ServerFixture.Unique("domain");
          var (output, errors) = _server.Run(ServerFixture.Connect + Spec + @"
             $null = New-LCMClusterRuleWithTransform -Name $rule -AllHosts -LcmCluster $cluster -NoSignatureCheck
             (Set-LCMClusterRuleWithTransform $rule -Pattern 'model=X1' -LcmCluster ($cluster + '-b')).PatternList
@@ -191,7 +170,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void ResetLcmClusterRuleRebuildsTheClusterProfile()
       {
-         string rule = Unique("rule"), cluster = Unique("domain");
+         string rule = ServerFixture.Unique("rule"), cluster = ServerFixture.Unique("domain");
          var (output, errors) = _server.Run(ServerFixture.Connect + Spec + @"
             $null = New-LCMClusterRuleWithTransform -Name $rule -AllHosts -LcmCluster $cluster -NoSignatureCheck
             Pxe ('cip-' + $cluster)
@@ -207,7 +186,7 @@ namespace EvteTo.DeployAutomation.Tests
       [Fact]
       public void LcmRuleCmdletsReportUnknownAndAmbiguousRulesAndGoOn()
       {
-         string rule = Unique("rule"), cluster = Unique("domain");
+         string rule = ServerFixture.Unique("rule"), cluster = ServerFixture.Unique("domain");
          var (output, errors) = _server.Run(ServerFixture.Connect + @"
             1..2 | % { $null = New-LCMClusterRuleWithTransform -Name $rule -AllHosts -LcmCluster $cluster -NoSignatureCheck }
             Set-LCMClusterRuleWithTransform nosuch-rule -AllHosts -LcmCluster $cluster

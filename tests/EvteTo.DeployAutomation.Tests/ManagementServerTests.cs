@@ -53,19 +53,13 @@ namespace EvteTo.DeployAutomation.Tests
       public void CmdletsWorkThroughTheManagementServer()
       {
          string host = "host-" + Guid.NewGuid().ToString("N");
-         string pem = Path.Combine(_server.WorkDir, host + ".pem");
-         using (var rsa = System.Security.Cryptography.RSA.Create(2048))
-         {
-            var request = new CertificateRequest("CN=" + host, rsa, System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1);
-            File.WriteAllText(pem, request.CreateSelfSigned(DateTimeOffset.UtcNow, DateTimeOffset.UtcNow.AddDays(5)).ExportCertificatePem());
-            File.WriteAllText(pem + ".key", rsa.ExportPkcs8PrivateKeyPem());
-         }
+         var certificate = _server.MakeCertificate(5);
          var (output, errors) = RunRegistered("1.0.0", _thumbprint, true, @"
-            Add-CustomCertificate -HostId $hostId -Certificate $pem -Key ($pem + '.key')
+            Add-CustomCertificate -HostId $hostId -Certificate $cert -Key $key
             (Get-CustomCertificates | ? HostId -eq $hostId).Name -like 'CustomHostCert-*'
             Remove-ScriptBundle delta
             Remove-ScriptBundle delta",
-            ("hostId", host), ("pem", pem));
+            ("hostId", host), ("cert", certificate.Cert), ("key", certificate.Key));
          Assert.Equal(true, Assert.Single(output).BaseObject);
          Assert.Equal("Cannot process argument transformation on parameter 'Bundle'. Unknown ScriptBundle: delta", Assert.Single(errors).Exception.Message);
       }

@@ -9,6 +9,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Xunit;
 
@@ -63,6 +65,26 @@ namespace EvteTo.DeployAutomation.Tests
          {
          }
          Assert.NotNull(line);
+      }
+
+      /// <summary>A name that no other test uses.</summary>
+      public static string Unique(string prefix)
+      {
+         return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+      }
+
+      /// <summary>Writes a self-signed certificate and its key as PEM files and returns their paths and the expiry.</summary>
+      public (string Cert, string Key, DateTime NotAfter) MakeCertificate(int days)
+      {
+         using (RSA rsa = RSA.Create(2048))
+         {
+            var request = new CertificateRequest("CN=" + Unique("host"), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(days));
+            string path = Path.Combine(WorkDir, Unique("cert"));
+            File.WriteAllText(path + ".pem", certificate.ExportCertificatePem());
+            File.WriteAllText(path + ".key", rsa.ExportPkcs8PrivateKeyPem());
+            return (path + ".pem", path + ".key", certificate.NotAfter.ToUniversalTime());
+         }
       }
 
       /// <summary>A gzip compressed tar archive holding the named files (a name ending in / is a folder).</summary>
