@@ -172,6 +172,14 @@ namespace RbdApi {
         }
         
         /// <summary>
+        /// Raised when SetRbdConfigurationOptionAsync completes.
+        /// </summary>
+        public event SetRbdConfigurationOptionCompletedEventHandler SetRbdConfigurationOptionCompleted {
+            add { AddEventHandler(ref setRbdConfigurationOptionCompletedHandler, value); }
+            remove { RemoveEventHandler(ref setRbdConfigurationOptionCompletedHandler, value); }
+        }
+        
+        /// <summary>
         /// The response value is read from the "returnval" element of the wrapped response.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:rbd1/2.0", RequestNamespace="urn:rbd1", ResponseNamespace="urn:rbd1", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -226,6 +234,14 @@ namespace RbdApi {
         }
         
         /// <summary>
+        /// Raised when GetRbdConfigurationOptionAsync completes.
+        /// </summary>
+        public event GetRbdConfigurationOptionCompletedEventHandler GetRbdConfigurationOptionCompleted {
+            add { AddEventHandler(ref getRbdConfigurationOptionCompletedHandler, value); }
+            remove { RemoveEventHandler(ref getRbdConfigurationOptionCompletedHandler, value); }
+        }
+        
+        /// <summary>
         /// Returns every configuration option in one call, using the same wrapped returnval mapping
         /// as GetRbdConfigurationOption.
         /// </summary>
@@ -267,6 +283,14 @@ namespace RbdApi {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getRbdConfigurationOptionListCompletedHandler(this, new GetRbdConfigurationOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <summary>
+        /// Raised when GetRbdConfigurationOptionListAsync completes.
+        /// </summary>
+        public event GetRbdConfigurationOptionListCompletedEventHandler GetRbdConfigurationOptionListCompleted {
+            add { AddEventHandler(ref getRbdConfigurationOptionListCompletedHandler, value); }
+            remove { RemoveEventHandler(ref getRbdConfigurationOptionListCompletedHandler, value); }
         }
         
         /// <summary>
@@ -337,6 +361,14 @@ namespace RbdApi {
         }
         
         /// <summary>
+        /// Raised when AddCertificateAsync completes.
+        /// </summary>
+        public event AddCertificateCompletedEventHandler AddCertificateCompleted {
+            add { AddEventHandler(ref addCertificateCompletedHandler, value); }
+            remove { RemoveEventHandler(ref addCertificateCompletedHandler, value); }
+        }
+        
+        /// <summary>
         /// Uses the shared certificate SOAPAction. The result is an array built from repeated
         /// returnval elements.
         /// </summary>
@@ -378,6 +410,14 @@ namespace RbdApi {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getCertificatesCompletedHandler(this, new GetCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <summary>
+        /// Raised when GetCertificatesAsync completes.
+        /// </summary>
+        public event GetCertificatesCompletedEventHandler GetCertificatesCompleted {
+            add { AddEventHandler(ref getCertificatesCompletedHandler, value); }
+            remove { RemoveEventHandler(ref getCertificatesCompletedHandler, value); }
         }
         
         /// <summary>
@@ -426,6 +466,14 @@ namespace RbdApi {
         }
         
         /// <summary>
+        /// Raised when RemoveCertificatesByIdAsync completes.
+        /// </summary>
+        public event RemoveCertificatesByIdCompletedEventHandler RemoveCertificatesByIdCompleted {
+            add { AddEventHandler(ref removeCertificatesByIdCompletedHandler, value); }
+            remove { RemoveEventHandler(ref removeCertificatesByIdCompletedHandler, value); }
+        }
+        
+        /// <summary>
         /// Each host id is sent as a repeated hostIds element, in the same shape as
         /// RemoveCertificatesById.
         /// </summary>
@@ -470,6 +518,14 @@ namespace RbdApi {
         }
         
         /// <summary>
+        /// Raised when RemoveCertificatesByHostIdAsync completes.
+        /// </summary>
+        public event RemoveCertificatesByHostIdCompletedEventHandler RemoveCertificatesByHostIdCompleted {
+            add { AddEventHandler(ref removeCertificatesByHostIdCompletedHandler, value); }
+            remove { RemoveEventHandler(ref removeCertificatesByHostIdCompletedHandler, value); }
+        }
+        
+        /// <summary>
         /// The discovered-host and unprovisioned-host operations use the "urn:rbd1/1.0" action,
         /// while the configuration calls use "urn:rbd1/2.0".
         /// </summary>
@@ -511,6 +567,14 @@ namespace RbdApi {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.retrieveDiscoveredHostsCompletedHandler(this, new RetrieveDiscoveredHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <summary>
+        /// Raised when RetrieveDiscoveredHostsAsync completes.
+        /// </summary>
+        public event RetrieveDiscoveredHostsCompletedEventHandler RetrieveDiscoveredHostsCompleted {
+            add { AddEventHandler(ref retrieveDiscoveredHostsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveDiscoveredHostsCompletedHandler, value); }
         }
         
         /// <summary>
@@ -560,6 +624,14 @@ namespace RbdApi {
             }
         }
         
+        /// <summary>
+        /// Raised when DeleteDiscoveredHostsAsync completes.
+        /// </summary>
+        public event DeleteDiscoveredHostsCompletedEventHandler DeleteDiscoveredHostsCompleted {
+            add { AddEventHandler(ref deleteDiscoveredHostsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref deleteDiscoveredHostsCompletedHandler, value); }
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:rbd1/1.0", RequestNamespace="urn:rbd1", ResponseNamespace="urn:rbd1", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public HostOpsUnprovisionedHost[] RetrieveUnprovisionedHosts(ManagedObjectReference _this) {
@@ -598,6 +670,14 @@ namespace RbdApi {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.retrieveUnprovisionedHostsCompletedHandler(this, new RetrieveUnprovisionedHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <summary>
+        /// Raised when RetrieveUnprovisionedHostsAsync completes.
+        /// </summary>
+        public event RetrieveUnprovisionedHostsCompletedEventHandler RetrieveUnprovisionedHostsCompleted {
+            add { AddEventHandler(ref retrieveUnprovisionedHostsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveUnprovisionedHostsCompletedHandler, value); }
         }
 
         /// <summary>
@@ -645,6 +725,14 @@ namespace RbdApi {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.retrieveHostAssociationsCompletedHandler(this, new RetrieveHostAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <summary>
+        /// Raised when RetrieveHostAssociationsAsync completes.
+        /// </summary>
+        public event RetrieveHostAssociationsCompletedEventHandler RetrieveHostAssociationsCompleted {
+            add { AddEventHandler(ref retrieveHostAssociationsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref retrieveHostAssociationsCompletedHandler, value); }
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using EvteTo.DeployAutomation.Types;
+using RbdApi;
 using Xunit;
 
 namespace EvteTo.DeployAutomation.Tests
@@ -131,6 +133,29 @@ namespace EvteTo.DeployAutomation.Tests
          Assert.Equal(new string[0], errors.Select(e => e.ToString()));
          Assert.Equal(new object[] { "alpha,beta", "alpha:a.sh+b.sh", "beta", true, 0,
             "The archive holds no files.", "The archive data is not base64 encoded.", true }, output.Select(o => o.BaseObject));
+      }
+
+      [Fact]
+      public void AsynchronousCallsReportTheResultOrTheErrorToTheirCompletedEvents()
+      {
+         var certificate = _server.MakeCertificate(30);
+         string host = ServerFixture.Unique("host");
+         var (output, errors) = _server.Run(ServerFixture.Connect + @"
+            Add-CustomCertificate -HostId $hostId -Certificate $cert -Key $key
+            $webService = $client.RbdConnectivityService.WebService
+            $store = $client.CustomCertificateStore.CustomCertificateStoreRef
+            $null = Register-ObjectEvent $webService GetCertificatesCompleted -SourceIdentifier got
+            $null = Register-ObjectEvent $webService AddCertificateCompleted -SourceIdentifier added
+            $webService.GetCertificatesAsync($store)
+            (Wait-Event got -Timeout 30).SourceEventArgs
+            $webService.AddCertificateAsync($store, $hostId, (Get-Content -Raw $cert), (Get-Content -Raw $key), $false, $true)
+            (Wait-Event added -Timeout 30).SourceEventArgs",
+            ("hostId", host), ("cert", certificate.Cert), ("key", certificate.Key));
+         Assert.Equal(new string[0], errors.Select(e => e.ToString()));
+         Assert.Equal(2, output.Count);
+         Assert.Contains(((GetCertificatesCompletedEventArgs)output[0].BaseObject).Result, entry => entry.hostId == host);
+         Assert.Equal("A custom certificate for host " + host + " already exists.",
+            ((AsyncCompletedEventArgs)output[1].BaseObject).Error.Message);
       }
    }
 }
