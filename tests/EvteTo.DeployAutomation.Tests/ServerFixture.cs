@@ -73,14 +73,14 @@ namespace EvteTo.DeployAutomation.Tests
          return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
       }
 
-      /// <summary>Writes a self-signed certificate and its key as PEM files and returns their paths and the expiry.</summary>
+      /// <summary>Writes a self-signed certificate and its key as PEM files (their names hold a space) and returns their paths and the expiry.</summary>
       public (string Cert, string Key, DateTime NotAfter) MakeCertificate(int days)
       {
          using (RSA rsa = RSA.Create(2048))
          {
             var request = new CertificateRequest("CN=" + Unique("host"), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(days));
-            string path = Path.Combine(WorkDir, Unique("cert"));
+            string path = Path.Combine(WorkDir, Unique("my cert"));
             File.WriteAllText(path + ".pem", certificate.ExportCertificatePem());
             File.WriteAllText(path + ".key", rsa.ExportPkcs8PrivateKeyPem());
             return (path + ".pem", path + ".key", certificate.NotAfter.ToUniversalTime());

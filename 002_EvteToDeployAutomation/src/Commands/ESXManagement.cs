@@ -29,8 +29,8 @@ namespace EvteTo.DeployAutomation.Commands
         public string HostId
         {
             // Trim runs on read, so surrounding whitespace from piped input is dropped; the field
-            // itself keeps the raw value, and DoWorkRbd reads the field, not this property.
-            get { return _HostId.Trim(); }
+            // itself keeps the raw value (null until bound), and DoWorkRbd reads this property.
+            get { return _HostId?.Trim(); }
             set { _HostId = value; }
         }
 
@@ -62,28 +62,28 @@ namespace EvteTo.DeployAutomation.Commands
 
         protected override List<TaskInterop> DoWorkRbd(RbdClient client, List<VIObjectCoreInterop> moList)
         {
-            // The path is parsed as a URI and its AbsolutePath used, so a plain local path becomes
-            // a file URI path; a relative path makes the Uri constructor throw.
+            // The path is parsed as a URI and its unescaped LocalPath used, so a plain local path
+            // stays as given; a relative path makes the Uri constructor throw.
             var certificateUri = new Uri(_Certificate);
             // Both files are checked before either is read, so a missing key fails before any
             // certificate content is loaded or sent.
-            if (!File.Exists(certificateUri.AbsolutePath))
+            if (!File.Exists(certificateUri.LocalPath))
             {
                 throw new Exception("Unable to locate the certificate file. Make sure the file path is valid");
             }
 
             var keyUri = new Uri(_Key);
-            if (!File.Exists(keyUri.AbsolutePath))
+            if (!File.Exists(keyUri.LocalPath))
             {
                 throw new Exception("Unable to locate the key file. Make sure the file path is valid");
             }
 
-            var certificate = File.ReadAllText(certificateUri.AbsolutePath);
-            var key = File.ReadAllText(keyUri.AbsolutePath);
+            var certificate = File.ReadAllText(certificateUri.LocalPath);
+            var key = File.ReadAllText(keyUri.LocalPath);
 
             CustomCertificateStore customCertificateStore = client.CustomCertificateStore;
             // Force is passed through unchanged; what it overrides on the store is decided there.
-            customCertificateStore.AddCustomCertificate(_HostId, certificate, key, _Force);
+            customCertificateStore.AddCustomCertificate(HostId, certificate, key, _Force);
 
             return null;
         }
