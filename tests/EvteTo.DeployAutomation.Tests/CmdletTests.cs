@@ -161,10 +161,13 @@ namespace EvteTo.DeployAutomation.Tests
          var (output, errors) = _server.Run(ServerFixture.Connect + Spec + @"
             $null = New-LCMClusterRuleWithTransform -Name $rule -AllHosts -LcmCluster $cluster -NoSignatureCheck
             (Set-LCMClusterRuleWithTransform $rule -Pattern 'model=X1' -LcmCluster ($cluster + '-b')).PatternList
+            Spec $rule
+            $null = Set-LCMClusterRuleWithTransform $rule -LcmCluster ($cluster + '-c')
             Spec $rule",
             ("rule", rule), ("cluster", cluster));
          Assert.Equal(new string[0], errors.Select(e => e.ToString()));
-         Assert.Equal(new object[] { "model=X1", "model=X1 | ClusterComputeResource-" + cluster + "-b" }, output.Select(o => o.BaseObject));
+         Assert.Equal(new object[] { "model=X1", "model=X1 | ClusterComputeResource-" + cluster + "-b", " | ClusterComputeResource-" + cluster + "-c" },
+            output.Select(o => o.BaseObject));
       }
 
       [Fact]

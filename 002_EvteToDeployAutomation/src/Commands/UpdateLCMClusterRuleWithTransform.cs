@@ -112,9 +112,9 @@ namespace EvteTo.DeployAutomation.Commands
             return null;
          }
          var spec = new RuleRuleSpec();
-         // If AllHosts is not set and Pattern is null, the foreach fails before any request is
-         // sent.
-         if (!_allHosts)
+         // With AllHosts, or without Pattern, patternList stays unset, so the rule carries no
+         // patterns.
+         if (!_allHosts && _pattern != null)
          {
             var patterns = new List<RulePattern>();
             string[] patternStrings = _pattern;
