@@ -231,14 +231,14 @@ namespace EvteTo.DeployAutomation.Commands {
                // Disconnect later passes it back to logout.
                var taskId = ServiceRef.RbdUserLogin(SessionManager.SessionManagerRef, cred.UserName, CommonUtil.ConvertSecureStringToString(cred.Password));
                var outRes = new RbdServer(RbdServerAddress, Port, taskId, authURI, cred.UserName, path);
-               // Registration and output happen before the second client connects. If that connect
-               // fails, the server is already listed as a default and written to the pipeline.
-               ProcessRbdServerResult(outRes);
                // A second client is built from the logged-in server so that the registered client
                // carries the session id.
                var clientNew = new RbdClient(null, outRes);
                clientNew.RbdConnectivityService.Connect();
                RbdClientManager.RegisterRbdClient(path, clientNew);
+               // Registration and output happen only once the second client has connected, so a
+               // failed connect leaves no default server behind.
+               ProcessRbdServerResult(outRes);
          }
          catch (Exception e)
          {
