@@ -95,7 +95,7 @@ namespace EvteTo.DeployAutomation.Commands
 
       /// <summary>
       /// Set when an argument transformation or any other step reports a non-terminating error, so
-      /// that DoWorkRbd skips the service call.
+      /// that DoWorkRbd skips the service call; an error of that call itself clears it again.
       /// </summary>
       private bool _obnError;
 
@@ -156,6 +156,8 @@ namespace EvteTo.DeployAutomation.Commands
          catch(Exception exception)
          {
             this._messageHelper.WriteNonTerminatingError(exception, client.ConnectionId);
+            // The call's own error must not skip the calls for later input.
+            this._obnError = false;
          }
 
          return null;

@@ -88,6 +88,8 @@ namespace EvteTo.DeployAutomation.Commands
             // Failures are reported as non-terminating, and nothing is written to the pipeline on
             // success either.
             this._messageHelper.WriteNonTerminatingError(exception, client.ConnectionId);
+            // The call's own error must not skip the call on the next server.
+            this._obnError = false;
          }
 
          return null;

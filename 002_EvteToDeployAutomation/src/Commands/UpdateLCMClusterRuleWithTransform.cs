@@ -148,6 +148,8 @@ namespace EvteTo.DeployAutomation.Commands
          catch(Exception exception)
          {
             this._messageHelper.WriteNonTerminatingError(exception, client.ConnectionId);
+            // The call's own error must not skip the calls for later input.
+            this._obnError = false;
             // Returns right away so a rule that was not updated is never written out.
             return null;
          }
