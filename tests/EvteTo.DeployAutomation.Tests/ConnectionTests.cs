@@ -30,11 +30,11 @@ namespace EvteTo.DeployAutomation.Tests
             var (output, errors) = _server.Run(ServerFixture.Connect + @"
                $server
                [EvteTo.DeployAutomation.RbdBaseCmdlet]::GetDefaultRbdServers().Count
-               Disconnect-AutoDeployServer localhost
+               Disconnect-AutoDeployServer localhost -Confirm:$false
                try { $client.RuleManager.GetWorkingRuleSet() } catch { $_.Exception.InnerException.Message }
                [EvteTo.DeployAutomation.RbdClientManager]::GetConnectedRbdClient($server.Id) -eq $null
                [EvteTo.DeployAutomation.RbdBaseCmdlet]::GetDefaultRbdServers().Count
-               Disconnect-AutoDeployServer localhost");
+               Disconnect-AutoDeployServer localhost -Confirm:$false");
             Assert.Equal(new string[0], errors.Select(e => e.ToString()));
             var server = (RbdServer)output[0].BaseObject;
             Assert.Equal(("localhost", _server.Port, "admin", "/RBDSERVER=admin@localhost:" + _server.Port + "/"),

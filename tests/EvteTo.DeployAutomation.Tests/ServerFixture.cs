@@ -134,7 +134,7 @@ namespace EvteTo.DeployAutomation.Tests
             finally
             {
                ps.Commands.Clear();
-               ps.AddScript("Disconnect-AutoDeployServer localhost").Invoke();
+               ps.AddScript("Disconnect-AutoDeployServer localhost -Confirm:$false").Invoke();
             }
          }
       }

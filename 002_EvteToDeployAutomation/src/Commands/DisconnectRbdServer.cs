@@ -14,8 +14,8 @@ using RbdApi;
 namespace EvteTo.DeployAutomation.Commands
 {
    /// <summary>
-   /// Disconnect-AutoDeployServer cmdlet. It declares ShouldProcess with high impact, but the
-   /// processing below never calls ShouldProcess.
+   /// Disconnect-AutoDeployServer cmdlet. It declares ShouldProcess with high impact, so it asks
+   /// before it disconnects, and -WhatIf disconnects nothing.
    /// </summary>
    [Cmdlet("Disconnect", "AutoDeployServer", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
@@ -64,6 +64,10 @@ namespace EvteTo.DeployAutomation.Commands
          if (CommonUtil.IsEmpty(RbdServerAddress))
          {
             throw new Exception(StringResources.ConnectRbdServer_ProcessDefaultParamset_NoServerSpecified);
+         }
+         if (!ShouldProcess(RbdServerAddress))
+         {
+            return;
          }
 
          // This returns null when the address is not among the default servers. Otherwise index 0
