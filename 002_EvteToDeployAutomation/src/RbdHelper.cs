@@ -64,8 +64,6 @@ namespace EvteTo.DeployAutomation
             string cachedContentFilename = waiterManager.CacheContentBaseUrl("vib", vib.Guid);
             if (cachedContentFilename == null)
             {
-               string tempFile = Path.GetTempFileName();
-
                if (vib.SourceUrls == null || vib.SourceUrls.Length == 0)
                {
                   throw new Exception("VIB has no source URLs");
@@ -80,11 +78,12 @@ namespace EvteTo.DeployAutomation
                }
 
                Console.WriteLine("Downloading {0}", vib);
-               EvteTo.ImageBuilder.Impl.Task t = depotManager.DownloadPackage(tempFile, vib.Guid, noSigCheck);
+               string tempFile = Path.GetTempFileName();
 
                System.IO.FileInfo fi = new System.IO.FileInfo(tempFile);
                try
                {
+                  EvteTo.ImageBuilder.Impl.Task t = depotManager.DownloadPackage(tempFile, vib.Guid, noSigCheck);
                   while (!t.Done)
                   {
                      Thread.Sleep(100);
