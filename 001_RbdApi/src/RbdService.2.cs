@@ -16,41 +16,41 @@ namespace RbdApi {
             add {
                 // Read the field once. Delegates are immutable, so this snapshot cannot change
                 // under us even if another thread subscribes at the same moment.
-                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler i = this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler;
-                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler z;
+                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler current = this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler;
+                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler previous;
                 do {
                     // Remember which list the new one is built from. The loop only ends when the
                     // field still held exactly this list at the time of the swap.
-                    z = i;
-                    // Combine returns a new list and leaves z untouched. If the field was null,
-                    // the result is just value. If value is null, the result is z, so the swap
+                    previous = current;
+                    // Combine returns a new list and leaves previous untouched. If the field was null,
+                    // the result is just value. If value is null, the result is previous, so the swap
                     // stores the same list again.
-                    comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler y = (comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // CompareExchange writes y only when the field still equals z, and it always
+                    comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler combined = (comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // CompareExchange writes combined only when the field still equals previous, and it always
                     // returns the value it found. If another thread changed the field in between,
-                    // i holds that newer list, and the next pass rebuilds y from it, so neither
+                    // current holds that newer list, and the next pass rebuilds combined from it, so neither
                     // change is lost.
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler>(ref this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler>(ref this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             // Unsubscribing uses the same retry loop as add. A concurrent add and remove on this
             // event can therefore interleave without dropping either change.
             remove {
-                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler i = this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler;
-                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler z;
+                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler current = this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler;
+                comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Remove takes away the last matching occurrence of value from the list. If
-                    // value was never added, the result is z itself and the field keeps its
+                    // value was never added, the result is previous itself and the field keeps its
                     // current list. Removing the only handler yields null, which leaves the event
                     // with no subscribers.
-                    comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler y = (comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    // Here i is the list the field actually held. When it differs from z, the
+                    comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler reduced = (comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    // Here current is the list the field actually held. When it differs from previous, the
                     // removal is retried against that newer list instead of overwriting it.
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler>(ref this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedEventHandler>(ref this.comvmwarerbdCreateLcmClusterRuleWithTransform_TaskCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -60,30 +60,30 @@ namespace RbdApi {
         /// </summary>
         public event comvmwarerbdApplyImageProfile_TaskCompletedEventHandler comvmwarerbdApplyImageProfile_TaskCompleted {
             add {
-                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler i = this.comvmwarerbdApplyImageProfile_TaskCompletedHandler;
-                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler z;
+                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler current = this.comvmwarerbdApplyImageProfile_TaskCompletedHandler;
+                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Adding the same handler twice puts it in the list twice, so it runs twice on
                     // completion until it has been removed twice.
-                    comvmwarerbdApplyImageProfile_TaskCompletedEventHandler y = (comvmwarerbdApplyImageProfile_TaskCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
+                    comvmwarerbdApplyImageProfile_TaskCompletedEventHandler combined = (comvmwarerbdApplyImageProfile_TaskCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The loop compares with (object) casts so the check is reference identity.
                     // Delegate == compares invocation lists by value, and a value-equal but
                     // different list would make the swap look successful when it was not.
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdApplyImageProfile_TaskCompletedEventHandler>(ref this.comvmwarerbdApplyImageProfile_TaskCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdApplyImageProfile_TaskCompletedEventHandler>(ref this.comvmwarerbdApplyImageProfile_TaskCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler i = this.comvmwarerbdApplyImageProfile_TaskCompletedHandler;
-                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler z;
+                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler current = this.comvmwarerbdApplyImageProfile_TaskCompletedHandler;
+                comvmwarerbdApplyImageProfile_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // When the list held only this handler, the field becomes null after the swap.
-                    comvmwarerbdApplyImageProfile_TaskCompletedEventHandler y = (comvmwarerbdApplyImageProfile_TaskCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdApplyImageProfile_TaskCompletedEventHandler>(ref this.comvmwarerbdApplyImageProfile_TaskCompletedHandler, y, z);
+                    comvmwarerbdApplyImageProfile_TaskCompletedEventHandler reduced = (comvmwarerbdApplyImageProfile_TaskCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdApplyImageProfile_TaskCompletedEventHandler>(ref this.comvmwarerbdApplyImageProfile_TaskCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -93,30 +93,30 @@ namespace RbdApi {
         /// </summary>
         public event comvmwarerbdRepairDeployCache_TaskCompletedEventHandler comvmwarerbdRepairDeployCache_TaskCompleted {
             add {
-                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler i = this.comvmwarerbdRepairDeployCache_TaskCompletedHandler;
-                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler z;
+                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler current = this.comvmwarerbdRepairDeployCache_TaskCompletedHandler;
+                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // z is the list this attempt builds on. It is only published if no other
+                    previous = current;
+                    // previous is the list this attempt builds on. It is only published if no other
                     // thread replaced the field after it was read.
-                    comvmwarerbdRepairDeployCache_TaskCompletedEventHandler y = (comvmwarerbdRepairDeployCache_TaskCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
+                    comvmwarerbdRepairDeployCache_TaskCompletedEventHandler combined = (comvmwarerbdRepairDeployCache_TaskCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed exchange costs only a fresh Combine on the next pass. Nothing is
-                    // written until the field matches z.
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdRepairDeployCache_TaskCompletedEventHandler>(ref this.comvmwarerbdRepairDeployCache_TaskCompletedHandler, y, z);
+                    // written until the field matches previous.
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdRepairDeployCache_TaskCompletedEventHandler>(ref this.comvmwarerbdRepairDeployCache_TaskCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler i = this.comvmwarerbdRepairDeployCache_TaskCompletedHandler;
-                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler z;
+                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler current = this.comvmwarerbdRepairDeployCache_TaskCompletedHandler;
+                comvmwarerbdRepairDeployCache_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // A handler that is not subscribed leaves the list as it is; nothing is
                     // thrown.
-                    comvmwarerbdRepairDeployCache_TaskCompletedEventHandler y = (comvmwarerbdRepairDeployCache_TaskCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<comvmwarerbdRepairDeployCache_TaskCompletedEventHandler>(ref this.comvmwarerbdRepairDeployCache_TaskCompletedHandler, y, z);
+                    comvmwarerbdRepairDeployCache_TaskCompletedEventHandler reduced = (comvmwarerbdRepairDeployCache_TaskCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<comvmwarerbdRepairDeployCache_TaskCompletedEventHandler>(ref this.comvmwarerbdRepairDeployCache_TaskCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -126,61 +126,61 @@ namespace RbdApi {
         /// </summary>
         public event RetrieveRuleSetSpecCompletedEventHandler RetrieveRuleSetSpecCompleted {
             add {
-                RetrieveRuleSetSpecCompletedEventHandler i = this.retrieveRuleSetSpecCompletedHandler;
-                RetrieveRuleSetSpecCompletedEventHandler z;
+                RetrieveRuleSetSpecCompletedEventHandler current = this.retrieveRuleSetSpecCompletedHandler;
+                RetrieveRuleSetSpecCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Combining onto a null snapshot yields value alone, which covers the first
                     // subscriber.
-                    RetrieveRuleSetSpecCompletedEventHandler y = (RetrieveRuleSetSpecCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // The loop repeats only while another thread keeps changing bh between the
+                    RetrieveRuleSetSpecCompletedEventHandler combined = (RetrieveRuleSetSpecCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // The loop repeats only while another thread keeps changing retrieveRuleSetSpecCompletedHandler between the
                     // read and the exchange.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveRuleSetSpecCompletedEventHandler>(ref this.retrieveRuleSetSpecCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveRuleSetSpecCompletedEventHandler>(ref this.retrieveRuleSetSpecCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveRuleSetSpecCompletedEventHandler i = this.retrieveRuleSetSpecCompletedHandler;
-                RetrieveRuleSetSpecCompletedEventHandler z;
+                RetrieveRuleSetSpecCompletedEventHandler current = this.retrieveRuleSetSpecCompletedHandler;
+                RetrieveRuleSetSpecCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Removing from a null snapshot yields null, so unsubscribing from an empty
                     // event is harmless.
-                    RetrieveRuleSetSpecCompletedEventHandler y = (RetrieveRuleSetSpecCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveRuleSetSpecCompletedEventHandler>(ref this.retrieveRuleSetSpecCompletedHandler, y, z);
+                    RetrieveRuleSetSpecCompletedEventHandler reduced = (RetrieveRuleSetSpecCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveRuleSetSpecCompletedEventHandler>(ref this.retrieveRuleSetSpecCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// Completion event for the asynchronous mapping compliance check, stored in bi with the
+        /// Completion event for the asynchronous mapping compliance check, stored in mappingComplianceCheckCompletedHandler with the
         /// same lock-free accessors.
         /// </summary>
         public event MappingComplianceCheckCompletedEventHandler MappingComplianceCheckCompleted {
             add {
-                MappingComplianceCheckCompletedEventHandler i = this.mappingComplianceCheckCompletedHandler;
-                MappingComplianceCheckCompletedEventHandler z;
+                MappingComplianceCheckCompletedEventHandler current = this.mappingComplianceCheckCompletedHandler;
+                MappingComplianceCheckCompletedEventHandler previous;
                 do {
-                    z = i;
-                    MappingComplianceCheckCompletedEventHandler y = (MappingComplianceCheckCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // The write succeeds only if bi still references z; otherwise i carries the
+                    previous = current;
+                    MappingComplianceCheckCompletedEventHandler combined = (MappingComplianceCheckCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // The write succeeds only if mappingComplianceCheckCompletedHandler still references previous; otherwise current carries the
                     // list another thread installed, and the loop runs again.
-                    i = System.Threading.Interlocked.CompareExchange<MappingComplianceCheckCompletedEventHandler>(ref this.mappingComplianceCheckCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<MappingComplianceCheckCompletedEventHandler>(ref this.mappingComplianceCheckCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                MappingComplianceCheckCompletedEventHandler i = this.mappingComplianceCheckCompletedHandler;
-                MappingComplianceCheckCompletedEventHandler z;
+                MappingComplianceCheckCompletedEventHandler current = this.mappingComplianceCheckCompletedHandler;
+                MappingComplianceCheckCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Only one occurrence is removed per call, the last one added, even if value
                     // was subscribed more than once.
-                    MappingComplianceCheckCompletedEventHandler y = (MappingComplianceCheckCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<MappingComplianceCheckCompletedEventHandler>(ref this.mappingComplianceCheckCompletedHandler, y, z);
+                    MappingComplianceCheckCompletedEventHandler reduced = (MappingComplianceCheckCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<MappingComplianceCheckCompletedEventHandler>(ref this.mappingComplianceCheckCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -189,28 +189,28 @@ namespace RbdApi {
         /// </summary>
         public event RemediateMappingCompletedEventHandler RemediateMappingCompleted {
             add {
-                RemediateMappingCompletedEventHandler i = this.remediateMappingCompletedHandler;
-                RemediateMappingCompletedEventHandler z;
+                RemediateMappingCompletedEventHandler current = this.remediateMappingCompletedHandler;
+                RemediateMappingCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RemediateMappingCompletedEventHandler y = (RemediateMappingCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
+                    previous = current;
+                    RemediateMappingCompletedEventHandler combined = (RemediateMappingCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Replacing the field through CompareExchange, rather than a plain assignment,
-                    // keeps a concurrent add or remove on bj from being lost.
-                    i = System.Threading.Interlocked.CompareExchange<RemediateMappingCompletedEventHandler>(ref this.remediateMappingCompletedHandler, y, z);
+                    // keeps a concurrent add or remove on remediateMappingCompletedHandler from being lost.
+                    current = System.Threading.Interlocked.CompareExchange<RemediateMappingCompletedEventHandler>(ref this.remediateMappingCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RemediateMappingCompletedEventHandler i = this.remediateMappingCompletedHandler;
-                RemediateMappingCompletedEventHandler z;
+                RemediateMappingCompletedEventHandler current = this.remediateMappingCompletedHandler;
+                RemediateMappingCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Remove builds a new list, so a raise that already copied the old list still
                     // calls this handler once.
-                    RemediateMappingCompletedEventHandler y = (RemediateMappingCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RemediateMappingCompletedEventHandler>(ref this.remediateMappingCompletedHandler, y, z);
+                    RemediateMappingCompletedEventHandler reduced = (RemediateMappingCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RemediateMappingCompletedEventHandler>(ref this.remediateMappingCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -219,27 +219,27 @@ namespace RbdApi {
         /// </summary>
         public event MatchingRulesForEntityCompletedEventHandler MatchingRulesForEntityCompleted {
             add {
-                MatchingRulesForEntityCompletedEventHandler i = this.matchingRulesForEntityCompletedHandler;
-                MatchingRulesForEntityCompletedEventHandler z;
+                MatchingRulesForEntityCompletedEventHandler current = this.matchingRulesForEntityCompletedHandler;
+                MatchingRulesForEntityCompletedEventHandler previous;
                 do {
-                    z = i;
-                    MatchingRulesForEntityCompletedEventHandler y = (MatchingRulesForEntityCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Retried until bk still holds the list the new one was built from.
-                    i = System.Threading.Interlocked.CompareExchange<MatchingRulesForEntityCompletedEventHandler>(ref this.matchingRulesForEntityCompletedHandler, y, z);
+                    previous = current;
+                    MatchingRulesForEntityCompletedEventHandler combined = (MatchingRulesForEntityCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Retried until matchingRulesForEntityCompletedHandler still holds the list the new one was built from.
+                    current = System.Threading.Interlocked.CompareExchange<MatchingRulesForEntityCompletedEventHandler>(ref this.matchingRulesForEntityCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                MatchingRulesForEntityCompletedEventHandler i = this.matchingRulesForEntityCompletedHandler;
-                MatchingRulesForEntityCompletedEventHandler z;
+                MatchingRulesForEntityCompletedEventHandler current = this.matchingRulesForEntityCompletedHandler;
+                MatchingRulesForEntityCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // The same identity check applies on removal. A delegate equal by value but
                     // held in a different object still forces a retry.
-                    MatchingRulesForEntityCompletedEventHandler y = (MatchingRulesForEntityCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<MatchingRulesForEntityCompletedEventHandler>(ref this.matchingRulesForEntityCompletedHandler, y, z);
+                    MatchingRulesForEntityCompletedEventHandler reduced = (MatchingRulesForEntityCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<MatchingRulesForEntityCompletedEventHandler>(ref this.matchingRulesForEntityCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -248,28 +248,28 @@ namespace RbdApi {
         /// </summary>
         public event BulkRemediateMapping_TaskCompletedEventHandler BulkRemediateMapping_TaskCompleted {
             add {
-                BulkRemediateMapping_TaskCompletedEventHandler i = this.bulkRemediateMapping_TaskCompletedHandler;
-                BulkRemediateMapping_TaskCompletedEventHandler z;
+                BulkRemediateMapping_TaskCompletedEventHandler current = this.bulkRemediateMapping_TaskCompletedHandler;
+                BulkRemediateMapping_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
-                    BulkRemediateMapping_TaskCompletedEventHandler y = (BulkRemediateMapping_TaskCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
+                    previous = current;
+                    BulkRemediateMapping_TaskCompletedEventHandler combined = (BulkRemediateMapping_TaskCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Lock-free publish of the combined list. Concurrent subscribers each win on
                     // some pass.
-                    i = System.Threading.Interlocked.CompareExchange<BulkRemediateMapping_TaskCompletedEventHandler>(ref this.bulkRemediateMapping_TaskCompletedHandler, y, z);
+                    current = System.Threading.Interlocked.CompareExchange<BulkRemediateMapping_TaskCompletedEventHandler>(ref this.bulkRemediateMapping_TaskCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                BulkRemediateMapping_TaskCompletedEventHandler i = this.bulkRemediateMapping_TaskCompletedHandler;
-                BulkRemediateMapping_TaskCompletedEventHandler z;
+                BulkRemediateMapping_TaskCompletedEventHandler current = this.bulkRemediateMapping_TaskCompletedHandler;
+                BulkRemediateMapping_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // If bl no longer equals z, the removal is recomputed against the current
+                    previous = current;
+                    // If bulkRemediateMapping_TaskCompletedHandler no longer equals previous, the removal is recomputed against the current
                     // list.
-                    BulkRemediateMapping_TaskCompletedEventHandler y = (BulkRemediateMapping_TaskCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<BulkRemediateMapping_TaskCompletedEventHandler>(ref this.bulkRemediateMapping_TaskCompletedHandler, y, z);
+                    BulkRemediateMapping_TaskCompletedEventHandler reduced = (BulkRemediateMapping_TaskCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<BulkRemediateMapping_TaskCompletedEventHandler>(ref this.bulkRemediateMapping_TaskCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -278,26 +278,26 @@ namespace RbdApi {
         /// </summary>
         public event BulkMappingComplianceCheck_TaskCompletedEventHandler BulkMappingComplianceCheck_TaskCompleted {
             add {
-                BulkMappingComplianceCheck_TaskCompletedEventHandler i = this.bulkMappingComplianceCheck_TaskCompletedHandler;
-                BulkMappingComplianceCheck_TaskCompletedEventHandler z;
+                BulkMappingComplianceCheck_TaskCompletedEventHandler current = this.bulkMappingComplianceCheck_TaskCompletedHandler;
+                BulkMappingComplianceCheck_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
-                    BulkMappingComplianceCheck_TaskCompletedEventHandler y = (BulkMappingComplianceCheck_TaskCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish as above, applied to bm.
-                    i = System.Threading.Interlocked.CompareExchange<BulkMappingComplianceCheck_TaskCompletedEventHandler>(ref this.bulkMappingComplianceCheck_TaskCompletedHandler, y, z);
+                    previous = current;
+                    BulkMappingComplianceCheck_TaskCompletedEventHandler combined = (BulkMappingComplianceCheck_TaskCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish as above, applied to bulkMappingComplianceCheck_TaskCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<BulkMappingComplianceCheck_TaskCompletedEventHandler>(ref this.bulkMappingComplianceCheck_TaskCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                BulkMappingComplianceCheck_TaskCompletedEventHandler i = this.bulkMappingComplianceCheck_TaskCompletedHandler;
-                BulkMappingComplianceCheck_TaskCompletedEventHandler z;
+                BulkMappingComplianceCheck_TaskCompletedEventHandler current = this.bulkMappingComplianceCheck_TaskCompletedHandler;
+                BulkMappingComplianceCheck_TaskCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // Unsubscribing the last handler leaves bm null.
-                    BulkMappingComplianceCheck_TaskCompletedEventHandler y = (BulkMappingComplianceCheck_TaskCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<BulkMappingComplianceCheck_TaskCompletedEventHandler>(ref this.bulkMappingComplianceCheck_TaskCompletedHandler, y, z);
+                    previous = current;
+                    // Unsubscribing the last handler leaves bulkMappingComplianceCheck_TaskCompletedHandler null.
+                    BulkMappingComplianceCheck_TaskCompletedEventHandler reduced = (BulkMappingComplianceCheck_TaskCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<BulkMappingComplianceCheck_TaskCompletedEventHandler>(ref this.bulkMappingComplianceCheck_TaskCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -306,55 +306,55 @@ namespace RbdApi {
         /// </summary>
         public event GetComplianceCheckResultCompletedEventHandler GetComplianceCheckResultCompleted {
             add {
-                GetComplianceCheckResultCompletedEventHandler i = this.getComplianceCheckResultCompletedHandler;
-                GetComplianceCheckResultCompletedEventHandler z;
+                GetComplianceCheckResultCompletedEventHandler current = this.getComplianceCheckResultCompletedHandler;
+                GetComplianceCheckResultCompletedEventHandler previous;
                 do {
-                    z = i;
-                    GetComplianceCheckResultCompletedEventHandler y = (GetComplianceCheckResultCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // The exchange succeeds only against the snapshot z.
-                    i = System.Threading.Interlocked.CompareExchange<GetComplianceCheckResultCompletedEventHandler>(ref this.getComplianceCheckResultCompletedHandler, y, z);
+                    previous = current;
+                    GetComplianceCheckResultCompletedEventHandler combined = (GetComplianceCheckResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // The exchange succeeds only against the snapshot previous.
+                    current = System.Threading.Interlocked.CompareExchange<GetComplianceCheckResultCompletedEventHandler>(ref this.getComplianceCheckResultCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                GetComplianceCheckResultCompletedEventHandler i = this.getComplianceCheckResultCompletedHandler;
-                GetComplianceCheckResultCompletedEventHandler z;
+                GetComplianceCheckResultCompletedEventHandler current = this.getComplianceCheckResultCompletedHandler;
+                GetComplianceCheckResultCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // A handler that is not present leaves bn unchanged.
-                    GetComplianceCheckResultCompletedEventHandler y = (GetComplianceCheckResultCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<GetComplianceCheckResultCompletedEventHandler>(ref this.getComplianceCheckResultCompletedHandler, y, z);
+                    previous = current;
+                    // A handler that is not present leaves getComplianceCheckResultCompletedHandler unchanged.
+                    GetComplianceCheckResultCompletedEventHandler reduced = (GetComplianceCheckResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetComplianceCheckResultCompletedEventHandler>(ref this.getComplianceCheckResultCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
         /// Completion event for asynchronous retrieval of a script bundle configuration, backed by
-        /// bo.
+        /// retrieveScriptBundleConfigCompletedHandler.
         /// </summary>
         public event RetrieveScriptBundleConfigCompletedEventHandler RetrieveScriptBundleConfigCompleted {
             add {
-                RetrieveScriptBundleConfigCompletedEventHandler i = this.retrieveScriptBundleConfigCompletedHandler;
-                RetrieveScriptBundleConfigCompletedEventHandler z;
+                RetrieveScriptBundleConfigCompletedEventHandler current = this.retrieveScriptBundleConfigCompletedHandler;
+                RetrieveScriptBundleConfigCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveScriptBundleConfigCompletedEventHandler y = (RetrieveScriptBundleConfigCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Retry until bo matches the snapshot the combined list was built from.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleConfigCompletedEventHandler>(ref this.retrieveScriptBundleConfigCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveScriptBundleConfigCompletedEventHandler combined = (RetrieveScriptBundleConfigCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Retry until retrieveScriptBundleConfigCompletedHandler matches the snapshot the combined list was built from.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleConfigCompletedEventHandler>(ref this.retrieveScriptBundleConfigCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveScriptBundleConfigCompletedEventHandler i = this.retrieveScriptBundleConfigCompletedHandler;
-                RetrieveScriptBundleConfigCompletedEventHandler z;
+                RetrieveScriptBundleConfigCompletedEventHandler current = this.retrieveScriptBundleConfigCompletedHandler;
+                RetrieveScriptBundleConfigCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Removal follows the same snapshot-and-swap rule.
-                    RetrieveScriptBundleConfigCompletedEventHandler y = (RetrieveScriptBundleConfigCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleConfigCompletedEventHandler>(ref this.retrieveScriptBundleConfigCompletedHandler, y, z);
+                    RetrieveScriptBundleConfigCompletedEventHandler reduced = (RetrieveScriptBundleConfigCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleConfigCompletedEventHandler>(ref this.retrieveScriptBundleConfigCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -363,55 +363,55 @@ namespace RbdApi {
         /// </summary>
         public event RetrieveScriptBundleMetadataCompletedEventHandler RetrieveScriptBundleMetadataCompleted {
             add {
-                RetrieveScriptBundleMetadataCompletedEventHandler i = this.retrieveScriptBundleMetadataCompletedHandler;
-                RetrieveScriptBundleMetadataCompletedEventHandler z;
+                RetrieveScriptBundleMetadataCompletedEventHandler current = this.retrieveScriptBundleMetadataCompletedHandler;
+                RetrieveScriptBundleMetadataCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveScriptBundleMetadataCompletedEventHandler y = (RetrieveScriptBundleMetadataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same lock-free publish, applied to bp.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleMetadataCompletedEventHandler>(ref this.retrieveScriptBundleMetadataCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveScriptBundleMetadataCompletedEventHandler combined = (RetrieveScriptBundleMetadataCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same lock-free publish, applied to retrieveScriptBundleMetadataCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleMetadataCompletedEventHandler>(ref this.retrieveScriptBundleMetadataCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveScriptBundleMetadataCompletedEventHandler i = this.retrieveScriptBundleMetadataCompletedHandler;
-                RetrieveScriptBundleMetadataCompletedEventHandler z;
+                RetrieveScriptBundleMetadataCompletedEventHandler current = this.retrieveScriptBundleMetadataCompletedHandler;
+                RetrieveScriptBundleMetadataCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // Removing the sole handler stores null in bp.
-                    RetrieveScriptBundleMetadataCompletedEventHandler y = (RetrieveScriptBundleMetadataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleMetadataCompletedEventHandler>(ref this.retrieveScriptBundleMetadataCompletedHandler, y, z);
+                    previous = current;
+                    // Removing the sole handler stores null in retrieveScriptBundleMetadataCompletedHandler.
+                    RetrieveScriptBundleMetadataCompletedEventHandler reduced = (RetrieveScriptBundleMetadataCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleMetadataCompletedEventHandler>(ref this.retrieveScriptBundleMetadataCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
         /// Completion event for asynchronous retrieval of a script bundle entity list, backed by
-        /// bq.
+        /// retrieveScriptBundleEntityListCompletedHandler.
         /// </summary>
         public event RetrieveScriptBundleEntityListCompletedEventHandler RetrieveScriptBundleEntityListCompleted {
             add {
-                RetrieveScriptBundleEntityListCompletedEventHandler i = this.retrieveScriptBundleEntityListCompletedHandler;
-                RetrieveScriptBundleEntityListCompletedEventHandler z;
+                RetrieveScriptBundleEntityListCompletedEventHandler current = this.retrieveScriptBundleEntityListCompletedHandler;
+                RetrieveScriptBundleEntityListCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveScriptBundleEntityListCompletedEventHandler y = (RetrieveScriptBundleEntityListCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // The swap succeeds only if bq is still z.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleEntityListCompletedEventHandler>(ref this.retrieveScriptBundleEntityListCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveScriptBundleEntityListCompletedEventHandler combined = (RetrieveScriptBundleEntityListCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // The swap succeeds only if retrieveScriptBundleEntityListCompletedHandler is still previous.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleEntityListCompletedEventHandler>(ref this.retrieveScriptBundleEntityListCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveScriptBundleEntityListCompletedEventHandler i = this.retrieveScriptBundleEntityListCompletedHandler;
-                RetrieveScriptBundleEntityListCompletedEventHandler z;
+                RetrieveScriptBundleEntityListCompletedEventHandler current = this.retrieveScriptBundleEntityListCompletedHandler;
+                RetrieveScriptBundleEntityListCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // A concurrent change to bq forces a recompute from the newer list.
-                    RetrieveScriptBundleEntityListCompletedEventHandler y = (RetrieveScriptBundleEntityListCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleEntityListCompletedEventHandler>(ref this.retrieveScriptBundleEntityListCompletedHandler, y, z);
+                    previous = current;
+                    // A concurrent change to retrieveScriptBundleEntityListCompletedHandler forces a recompute from the newer list.
+                    RetrieveScriptBundleEntityListCompletedEventHandler reduced = (RetrieveScriptBundleEntityListCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleEntityListCompletedEventHandler>(ref this.retrieveScriptBundleEntityListCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -421,26 +421,26 @@ namespace RbdApi {
         /// </summary>
         public event AssociateScriptBundleEntitiesCompletedEventHandler AssociateScriptBundleEntitiesCompleted {
             add {
-                AssociateScriptBundleEntitiesCompletedEventHandler i = this.associateScriptBundleEntitiesCompletedHandler;
-                AssociateScriptBundleEntitiesCompletedEventHandler z;
+                AssociateScriptBundleEntitiesCompletedEventHandler current = this.associateScriptBundleEntitiesCompletedHandler;
+                AssociateScriptBundleEntitiesCompletedEventHandler previous;
                 do {
-                    z = i;
-                    AssociateScriptBundleEntitiesCompletedEventHandler y = (AssociateScriptBundleEntitiesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to br.
-                    i = System.Threading.Interlocked.CompareExchange<AssociateScriptBundleEntitiesCompletedEventHandler>(ref this.associateScriptBundleEntitiesCompletedHandler, y, z);
+                    previous = current;
+                    AssociateScriptBundleEntitiesCompletedEventHandler combined = (AssociateScriptBundleEntitiesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to associateScriptBundleEntitiesCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<AssociateScriptBundleEntitiesCompletedEventHandler>(ref this.associateScriptBundleEntitiesCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                AssociateScriptBundleEntitiesCompletedEventHandler i = this.associateScriptBundleEntitiesCompletedHandler;
-                AssociateScriptBundleEntitiesCompletedEventHandler z;
+                AssociateScriptBundleEntitiesCompletedEventHandler current = this.associateScriptBundleEntitiesCompletedHandler;
+                AssociateScriptBundleEntitiesCompletedEventHandler previous;
                 do {
-                    z = i;
+                    previous = current;
                     // Only the last matching occurrence of value is removed.
-                    AssociateScriptBundleEntitiesCompletedEventHandler y = (AssociateScriptBundleEntitiesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<AssociateScriptBundleEntitiesCompletedEventHandler>(ref this.associateScriptBundleEntitiesCompletedHandler, y, z);
+                    AssociateScriptBundleEntitiesCompletedEventHandler reduced = (AssociateScriptBundleEntitiesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AssociateScriptBundleEntitiesCompletedEventHandler>(ref this.associateScriptBundleEntitiesCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -449,26 +449,26 @@ namespace RbdApi {
         /// </summary>
         public event DissociateScriptBundleEntitiesCompletedEventHandler DissociateScriptBundleEntitiesCompleted {
             add {
-                DissociateScriptBundleEntitiesCompletedEventHandler i = this.dissociateScriptBundleEntitiesCompletedHandler;
-                DissociateScriptBundleEntitiesCompletedEventHandler z;
+                DissociateScriptBundleEntitiesCompletedEventHandler current = this.dissociateScriptBundleEntitiesCompletedHandler;
+                DissociateScriptBundleEntitiesCompletedEventHandler previous;
                 do {
-                    z = i;
-                    DissociateScriptBundleEntitiesCompletedEventHandler y = (DissociateScriptBundleEntitiesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bs.
-                    i = System.Threading.Interlocked.CompareExchange<DissociateScriptBundleEntitiesCompletedEventHandler>(ref this.dissociateScriptBundleEntitiesCompletedHandler, y, z);
+                    previous = current;
+                    DissociateScriptBundleEntitiesCompletedEventHandler combined = (DissociateScriptBundleEntitiesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to dissociateScriptBundleEntitiesCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<DissociateScriptBundleEntitiesCompletedEventHandler>(ref this.dissociateScriptBundleEntitiesCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                DissociateScriptBundleEntitiesCompletedEventHandler i = this.dissociateScriptBundleEntitiesCompletedHandler;
-                DissociateScriptBundleEntitiesCompletedEventHandler z;
+                DissociateScriptBundleEntitiesCompletedEventHandler current = this.dissociateScriptBundleEntitiesCompletedHandler;
+                DissociateScriptBundleEntitiesCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // A handler that is not present leaves bs unchanged.
-                    DissociateScriptBundleEntitiesCompletedEventHandler y = (DissociateScriptBundleEntitiesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<DissociateScriptBundleEntitiesCompletedEventHandler>(ref this.dissociateScriptBundleEntitiesCompletedHandler, y, z);
+                    previous = current;
+                    // A handler that is not present leaves dissociateScriptBundleEntitiesCompletedHandler unchanged.
+                    DissociateScriptBundleEntitiesCompletedEventHandler reduced = (DissociateScriptBundleEntitiesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DissociateScriptBundleEntitiesCompletedEventHandler>(ref this.dissociateScriptBundleEntitiesCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -477,26 +477,26 @@ namespace RbdApi {
         /// </summary>
         public event UpdateScriptBundleMetadataCompletedEventHandler UpdateScriptBundleMetadataCompleted {
             add {
-                UpdateScriptBundleMetadataCompletedEventHandler i = this.updateScriptBundleMetadataCompletedHandler;
-                UpdateScriptBundleMetadataCompletedEventHandler z;
+                UpdateScriptBundleMetadataCompletedEventHandler current = this.updateScriptBundleMetadataCompletedHandler;
+                UpdateScriptBundleMetadataCompletedEventHandler previous;
                 do {
-                    z = i;
-                    UpdateScriptBundleMetadataCompletedEventHandler y = (UpdateScriptBundleMetadataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bt.
-                    i = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleMetadataCompletedEventHandler>(ref this.updateScriptBundleMetadataCompletedHandler, y, z);
+                    previous = current;
+                    UpdateScriptBundleMetadataCompletedEventHandler combined = (UpdateScriptBundleMetadataCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to updateScriptBundleMetadataCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleMetadataCompletedEventHandler>(ref this.updateScriptBundleMetadataCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                UpdateScriptBundleMetadataCompletedEventHandler i = this.updateScriptBundleMetadataCompletedHandler;
-                UpdateScriptBundleMetadataCompletedEventHandler z;
+                UpdateScriptBundleMetadataCompletedEventHandler current = this.updateScriptBundleMetadataCompletedHandler;
+                UpdateScriptBundleMetadataCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // Removing the last handler leaves bt null.
-                    UpdateScriptBundleMetadataCompletedEventHandler y = (UpdateScriptBundleMetadataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleMetadataCompletedEventHandler>(ref this.updateScriptBundleMetadataCompletedHandler, y, z);
+                    previous = current;
+                    // Removing the last handler leaves updateScriptBundleMetadataCompletedHandler null.
+                    UpdateScriptBundleMetadataCompletedEventHandler reduced = (UpdateScriptBundleMetadataCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleMetadataCompletedEventHandler>(ref this.updateScriptBundleMetadataCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -505,26 +505,26 @@ namespace RbdApi {
         /// </summary>
         public event UpdateScriptBundleConfigCompletedEventHandler UpdateScriptBundleConfigCompleted {
             add {
-                UpdateScriptBundleConfigCompletedEventHandler i = this.updateScriptBundleConfigCompletedHandler;
-                UpdateScriptBundleConfigCompletedEventHandler z;
+                UpdateScriptBundleConfigCompletedEventHandler current = this.updateScriptBundleConfigCompletedHandler;
+                UpdateScriptBundleConfigCompletedEventHandler previous;
                 do {
-                    z = i;
-                    UpdateScriptBundleConfigCompletedEventHandler y = (UpdateScriptBundleConfigCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bu.
-                    i = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleConfigCompletedEventHandler>(ref this.updateScriptBundleConfigCompletedHandler, y, z);
+                    previous = current;
+                    UpdateScriptBundleConfigCompletedEventHandler combined = (UpdateScriptBundleConfigCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to updateScriptBundleConfigCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleConfigCompletedEventHandler>(ref this.updateScriptBundleConfigCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                UpdateScriptBundleConfigCompletedEventHandler i = this.updateScriptBundleConfigCompletedHandler;
-                UpdateScriptBundleConfigCompletedEventHandler z;
+                UpdateScriptBundleConfigCompletedEventHandler current = this.updateScriptBundleConfigCompletedHandler;
+                UpdateScriptBundleConfigCompletedEventHandler previous;
                 do {
-                    z = i;
-                    // Removal uses the same retry against the current bu.
-                    UpdateScriptBundleConfigCompletedEventHandler y = (UpdateScriptBundleConfigCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleConfigCompletedEventHandler>(ref this.updateScriptBundleConfigCompletedHandler, y, z);
+                    previous = current;
+                    // Removal uses the same retry against the current updateScriptBundleConfigCompletedHandler.
+                    UpdateScriptBundleConfigCompletedEventHandler reduced = (UpdateScriptBundleConfigCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateScriptBundleConfigCompletedEventHandler>(ref this.updateScriptBundleConfigCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -533,25 +533,25 @@ namespace RbdApi {
         /// </summary>
         public event CreateScriptBundleCompletedEventHandler CreateScriptBundleCompleted {
             add {
-                CreateScriptBundleCompletedEventHandler i = this.createScriptBundleCompletedHandler;
-                CreateScriptBundleCompletedEventHandler z;
+                CreateScriptBundleCompletedEventHandler current = this.createScriptBundleCompletedHandler;
+                CreateScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    CreateScriptBundleCompletedEventHandler y = (CreateScriptBundleCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bv.
-                    i = System.Threading.Interlocked.CompareExchange<CreateScriptBundleCompletedEventHandler>(ref this.createScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    CreateScriptBundleCompletedEventHandler combined = (CreateScriptBundleCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to createScriptBundleCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<CreateScriptBundleCompletedEventHandler>(ref this.createScriptBundleCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                CreateScriptBundleCompletedEventHandler i = this.createScriptBundleCompletedHandler;
-                CreateScriptBundleCompletedEventHandler z;
+                CreateScriptBundleCompletedEventHandler current = this.createScriptBundleCompletedHandler;
+                CreateScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    CreateScriptBundleCompletedEventHandler y = (CreateScriptBundleCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<CreateScriptBundleCompletedEventHandler>(ref this.createScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    CreateScriptBundleCompletedEventHandler reduced = (CreateScriptBundleCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateScriptBundleCompletedEventHandler>(ref this.createScriptBundleCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -560,25 +560,25 @@ namespace RbdApi {
         /// </summary>
         public event RetrieveScriptBundleListCompletedEventHandler RetrieveScriptBundleListCompleted {
             add {
-                RetrieveScriptBundleListCompletedEventHandler i = this.retrieveScriptBundleListCompletedHandler;
-                RetrieveScriptBundleListCompletedEventHandler z;
+                RetrieveScriptBundleListCompletedEventHandler current = this.retrieveScriptBundleListCompletedHandler;
+                RetrieveScriptBundleListCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveScriptBundleListCompletedEventHandler y = (RetrieveScriptBundleListCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bw.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleListCompletedEventHandler>(ref this.retrieveScriptBundleListCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveScriptBundleListCompletedEventHandler combined = (RetrieveScriptBundleListCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to retrieveScriptBundleListCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleListCompletedEventHandler>(ref this.retrieveScriptBundleListCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveScriptBundleListCompletedEventHandler i = this.retrieveScriptBundleListCompletedHandler;
-                RetrieveScriptBundleListCompletedEventHandler z;
+                RetrieveScriptBundleListCompletedEventHandler current = this.retrieveScriptBundleListCompletedHandler;
+                RetrieveScriptBundleListCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveScriptBundleListCompletedEventHandler y = (RetrieveScriptBundleListCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleListCompletedEventHandler>(ref this.retrieveScriptBundleListCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveScriptBundleListCompletedEventHandler reduced = (RetrieveScriptBundleListCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveScriptBundleListCompletedEventHandler>(ref this.retrieveScriptBundleListCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -587,25 +587,25 @@ namespace RbdApi {
         /// </summary>
         public event RemoveScriptBundleCompletedEventHandler RemoveScriptBundleCompleted {
             add {
-                RemoveScriptBundleCompletedEventHandler i = this.removeScriptBundleCompletedHandler;
-                RemoveScriptBundleCompletedEventHandler z;
+                RemoveScriptBundleCompletedEventHandler current = this.removeScriptBundleCompletedHandler;
+                RemoveScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RemoveScriptBundleCompletedEventHandler y = (RemoveScriptBundleCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bx.
-                    i = System.Threading.Interlocked.CompareExchange<RemoveScriptBundleCompletedEventHandler>(ref this.removeScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    RemoveScriptBundleCompletedEventHandler combined = (RemoveScriptBundleCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to removeScriptBundleCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<RemoveScriptBundleCompletedEventHandler>(ref this.removeScriptBundleCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RemoveScriptBundleCompletedEventHandler i = this.removeScriptBundleCompletedHandler;
-                RemoveScriptBundleCompletedEventHandler z;
+                RemoveScriptBundleCompletedEventHandler current = this.removeScriptBundleCompletedHandler;
+                RemoveScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RemoveScriptBundleCompletedEventHandler y = (RemoveScriptBundleCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RemoveScriptBundleCompletedEventHandler>(ref this.removeScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    RemoveScriptBundleCompletedEventHandler reduced = (RemoveScriptBundleCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RemoveScriptBundleCompletedEventHandler>(ref this.removeScriptBundleCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -614,25 +614,25 @@ namespace RbdApi {
         /// </summary>
         public event FindScriptBundleCompletedEventHandler FindScriptBundleCompleted {
             add {
-                FindScriptBundleCompletedEventHandler i = this.findScriptBundleCompletedHandler;
-                FindScriptBundleCompletedEventHandler z;
+                FindScriptBundleCompletedEventHandler current = this.findScriptBundleCompletedHandler;
+                FindScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    FindScriptBundleCompletedEventHandler y = (FindScriptBundleCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to bz.
-                    i = System.Threading.Interlocked.CompareExchange<FindScriptBundleCompletedEventHandler>(ref this.findScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    FindScriptBundleCompletedEventHandler combined = (FindScriptBundleCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to findScriptBundleCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<FindScriptBundleCompletedEventHandler>(ref this.findScriptBundleCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                FindScriptBundleCompletedEventHandler i = this.findScriptBundleCompletedHandler;
-                FindScriptBundleCompletedEventHandler z;
+                FindScriptBundleCompletedEventHandler current = this.findScriptBundleCompletedHandler;
+                FindScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    FindScriptBundleCompletedEventHandler y = (FindScriptBundleCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<FindScriptBundleCompletedEventHandler>(ref this.findScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    FindScriptBundleCompletedEventHandler reduced = (FindScriptBundleCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<FindScriptBundleCompletedEventHandler>(ref this.findScriptBundleCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -641,25 +641,25 @@ namespace RbdApi {
         /// </summary>
         public event FindAssociatedScriptBundleCompletedEventHandler FindAssociatedScriptBundleCompleted {
             add {
-                FindAssociatedScriptBundleCompletedEventHandler i = this.findAssociatedScriptBundleCompletedHandler;
-                FindAssociatedScriptBundleCompletedEventHandler z;
+                FindAssociatedScriptBundleCompletedEventHandler current = this.findAssociatedScriptBundleCompletedHandler;
+                FindAssociatedScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    FindAssociatedScriptBundleCompletedEventHandler y = (FindAssociatedScriptBundleCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to ca.
-                    i = System.Threading.Interlocked.CompareExchange<FindAssociatedScriptBundleCompletedEventHandler>(ref this.findAssociatedScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    FindAssociatedScriptBundleCompletedEventHandler combined = (FindAssociatedScriptBundleCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to findAssociatedScriptBundleCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<FindAssociatedScriptBundleCompletedEventHandler>(ref this.findAssociatedScriptBundleCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                FindAssociatedScriptBundleCompletedEventHandler i = this.findAssociatedScriptBundleCompletedHandler;
-                FindAssociatedScriptBundleCompletedEventHandler z;
+                FindAssociatedScriptBundleCompletedEventHandler current = this.findAssociatedScriptBundleCompletedHandler;
+                FindAssociatedScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    FindAssociatedScriptBundleCompletedEventHandler y = (FindAssociatedScriptBundleCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<FindAssociatedScriptBundleCompletedEventHandler>(ref this.findAssociatedScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    FindAssociatedScriptBundleCompletedEventHandler reduced = (FindAssociatedScriptBundleCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<FindAssociatedScriptBundleCompletedEventHandler>(ref this.findAssociatedScriptBundleCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -668,25 +668,25 @@ namespace RbdApi {
         /// </summary>
         public event ValidateScriptBundleCompletedEventHandler ValidateScriptBundleCompleted {
             add {
-                ValidateScriptBundleCompletedEventHandler i = this.validateScriptBundleCompletedHandler;
-                ValidateScriptBundleCompletedEventHandler z;
+                ValidateScriptBundleCompletedEventHandler current = this.validateScriptBundleCompletedHandler;
+                ValidateScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    ValidateScriptBundleCompletedEventHandler y = (ValidateScriptBundleCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to cb.
-                    i = System.Threading.Interlocked.CompareExchange<ValidateScriptBundleCompletedEventHandler>(ref this.validateScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    ValidateScriptBundleCompletedEventHandler combined = (ValidateScriptBundleCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to validateScriptBundleCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<ValidateScriptBundleCompletedEventHandler>(ref this.validateScriptBundleCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                ValidateScriptBundleCompletedEventHandler i = this.validateScriptBundleCompletedHandler;
-                ValidateScriptBundleCompletedEventHandler z;
+                ValidateScriptBundleCompletedEventHandler current = this.validateScriptBundleCompletedHandler;
+                ValidateScriptBundleCompletedEventHandler previous;
                 do {
-                    z = i;
-                    ValidateScriptBundleCompletedEventHandler y = (ValidateScriptBundleCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<ValidateScriptBundleCompletedEventHandler>(ref this.validateScriptBundleCompletedHandler, y, z);
+                    previous = current;
+                    ValidateScriptBundleCompletedEventHandler reduced = (ValidateScriptBundleCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<ValidateScriptBundleCompletedEventHandler>(ref this.validateScriptBundleCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -695,25 +695,25 @@ namespace RbdApi {
         /// </summary>
         public event RetrieveContentCompletedEventHandler RetrieveContentCompleted {
             add {
-                RetrieveContentCompletedEventHandler i = this.retrieveContentCompletedHandler;
-                RetrieveContentCompletedEventHandler z;
+                RetrieveContentCompletedEventHandler current = this.retrieveContentCompletedHandler;
+                RetrieveContentCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveContentCompletedEventHandler y = (RetrieveContentCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to cc.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveContentCompletedEventHandler>(ref this.retrieveContentCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveContentCompletedEventHandler combined = (RetrieveContentCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to retrieveContentCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveContentCompletedEventHandler>(ref this.retrieveContentCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveContentCompletedEventHandler i = this.retrieveContentCompletedHandler;
-                RetrieveContentCompletedEventHandler z;
+                RetrieveContentCompletedEventHandler current = this.retrieveContentCompletedHandler;
+                RetrieveContentCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveContentCompletedEventHandler y = (RetrieveContentCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveContentCompletedEventHandler>(ref this.retrieveContentCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveContentCompletedEventHandler reduced = (RetrieveContentCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveContentCompletedEventHandler>(ref this.retrieveContentCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -722,26 +722,26 @@ namespace RbdApi {
         /// </summary>
         public event RetrieveExtensionInfoCompletedEventHandler RetrieveExtensionInfoCompleted {
             add {
-                RetrieveExtensionInfoCompletedEventHandler i = this.retrieveExtensionInfoCompletedHandler;
-                RetrieveExtensionInfoCompletedEventHandler z;
+                RetrieveExtensionInfoCompletedEventHandler current = this.retrieveExtensionInfoCompletedHandler;
+                RetrieveExtensionInfoCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveExtensionInfoCompletedEventHandler y = (RetrieveExtensionInfoCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)z, (System.Delegate)value);
-                    // Same compare-and-swap publish, applied to cd.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveExtensionInfoCompletedEventHandler>(ref this.retrieveExtensionInfoCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveExtensionInfoCompletedEventHandler combined = (RetrieveExtensionInfoCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Same compare-and-swap publish, applied to retrieveExtensionInfoCompletedHandler.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveExtensionInfoCompletedEventHandler>(ref this.retrieveExtensionInfoCompletedHandler, combined, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
             remove {
-                RetrieveExtensionInfoCompletedEventHandler i = this.retrieveExtensionInfoCompletedHandler;
-                RetrieveExtensionInfoCompletedEventHandler z;
+                RetrieveExtensionInfoCompletedEventHandler current = this.retrieveExtensionInfoCompletedHandler;
+                RetrieveExtensionInfoCompletedEventHandler previous;
                 do {
-                    z = i;
-                    RetrieveExtensionInfoCompletedEventHandler y = (RetrieveExtensionInfoCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)z, (System.Delegate)value);
-                    // Removing the only handler leaves cd null.
-                    i = System.Threading.Interlocked.CompareExchange<RetrieveExtensionInfoCompletedEventHandler>(ref this.retrieveExtensionInfoCompletedHandler, y, z);
+                    previous = current;
+                    RetrieveExtensionInfoCompletedEventHandler reduced = (RetrieveExtensionInfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    // Removing the only handler leaves retrieveExtensionInfoCompletedHandler null.
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveExtensionInfoCompletedEventHandler>(ref this.retrieveExtensionInfoCompletedHandler, reduced, previous);
                 }
-                while ((object)i != (object)z);
+                while ((object)current != (object)previous);
             }
         }
     }
