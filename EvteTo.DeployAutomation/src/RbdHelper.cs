@@ -18,16 +18,11 @@ using RbdApi;
 using EvteTo.DeployAutomation.Types;
 using EvteTo.DeployAutomation.Client50;
 
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Util;
 using EvteTo.ImageBuilder.Types;
 using EvteTo.ImageBuilder.Impl;
 
-using RbdApi;
 using ImagebuilderApi;
 using System.IO;
-using System.Threading;
 
 namespace EvteTo.DeployAutomation
 {

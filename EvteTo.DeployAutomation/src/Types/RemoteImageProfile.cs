@@ -8,9 +8,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using RbdApi;
 using ImagefactoryApi;
 
-using RbdApi;
-using ImagefactoryApi;
-
 namespace EvteTo.DeployAutomation.Types
 {
    [Serializable]

@@ -5,9 +5,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-
-
 namespace EvteTo.DeployAutomation.Types
 {
    public class ItemPair {
