@@ -21,7 +21,7 @@ namespace EvteTo.DeployAutomation
       /// <summary>
       /// The cmdlet whose DoWorkRbd runs now. RbdHelper reads its session variables.
       /// </summary>
-      internal static Cmdlet currentCmdlet;
+      internal static PSCmdlet currentCmdlet;
 
       protected abstract List<TaskInterop> DoWorkRbd(RbdClient client, List<VIObjectCoreInterop> moList);
 

@@ -66,7 +66,7 @@ namespace EvteTo.DeployAutomation
 
                DepotManager depotManager = IfServer.Instance.DepotManager;
                Boolean noSigCheck = false;
-               Object obj = ((PSCmdlet)RbdBaseCmdlet.currentCmdlet).SessionState.PSVariable.GetValue(PSVAR_NO_SIG_CHECK);
+               Object obj = RbdBaseCmdlet.currentCmdlet.SessionState.PSVariable.GetValue(PSVAR_NO_SIG_CHECK);
                if (obj != null && obj is Boolean)
                {
                   noSigCheck = (Boolean)obj;

@@ -26,9 +26,9 @@ namespace EvteTo.DeployAutomation.Client50 {
             
             // Each returned reference gets its own wrapper, kept in the order the service returns
             // them.
-            RbdApi.ManagedObjectReference [] proxySerialNumbers = service.RetrieveProxyServerList(managerRef);
-            foreach (var proxySerialNumber in proxySerialNumbers) {
-                proxyServers.Add(new ProxyServerWrapper(this._rbdClient, proxySerialNumber));
+            RbdApi.ManagedObjectReference [] proxyServerRefs = service.RetrieveProxyServerList(managerRef);
+            foreach (var proxyServerRef in proxyServerRefs) {
+                proxyServers.Add(new ProxyServerWrapper(this._rbdClient, proxyServerRef));
             }
             return proxyServers;
         }

@@ -95,12 +95,12 @@ namespace EvteTo.DeployAutomation.Client50
       {
          RbdApi.RbdService ws = _rbdClient.RbdConnectivityService.WebService;
          RbdApi.ManagedObjectReference ruleManagerRef = RuleManagerRef;
-         ArrayList resulList = new ArrayList();
+         ArrayList resultList = new ArrayList();
          var patternCollection = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList);
-         RbdApi.ManagedObjectReference[] pullRulelist = ws.RetrieveRuleList(ruleManagerRef);
+         RbdApi.ManagedObjectReference[] ruleList = ws.RetrieveRuleList(ruleManagerRef);
          System.Collections.Generic.ICollection<EvteTo.DeployAutomation.Types.DeployRule> resultCollection = 
             new System.Collections.Generic.List<EvteTo.DeployAutomation.Types.DeployRule>();
-         foreach (RbdApi.ManagedObjectReference moRef in pullRulelist)
+         foreach (RbdApi.ManagedObjectReference moRef in ruleList)
          {
             EvteTo.DeployAutomation.Types.DeployRule rule = new EvteTo.DeployAutomation.Types.DeployRule(
                _rbdClient, moRef);
@@ -110,7 +110,7 @@ namespace EvteTo.DeployAutomation.Client50
             {
                if (!rule.Name.StartsWith("."))
                {
-                  resulList.Add(rule);
+                  resultList.Add(rule);
                }
             }
             else
@@ -130,13 +130,13 @@ namespace EvteTo.DeployAutomation.Client50
                {
                   if (EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(array, rule.Name))
                   {
-                     resulList.Add(rule);
+                     resultList.Add(rule);
                   }
                }
             }
          }
 
-         return resulList;
+         return resultList;
       }
       /// <summary>
       /// Parses "attr=v1,v2" into one pattern per value. "attr==v" makes a single pattern "v" that

@@ -43,7 +43,7 @@ namespace EvteTo.DeployAutomation.Commands {
       /// </summary>
       private bool _portSpecified;
       private PSCredential _credential;
-      private SwitchParameter _default;
+      private SwitchParameter _notDefault;
 
       private string _protocol = "https";
       private int CONNECT_TIMEOUT = 120000;
@@ -153,11 +153,11 @@ namespace EvteTo.DeployAutomation.Commands {
       {
          get
          {
-            return _default;
+            return _notDefault;
          }
          set
          {
-            _default = value;
+            _notDefault = value;
          }
       }
 
@@ -229,8 +229,8 @@ namespace EvteTo.DeployAutomation.Commands {
 
                // The value returned by login is kept as the session id of the real server object.
                // Disconnect later passes it back to logout.
-               var taskId = ServiceRef.RbdUserLogin(SessionManager.SessionManagerRef, cred.UserName, CommonUtil.ConvertSecureStringToString(cred.Password));
-               var outRes = new RbdServer(RbdServerAddress, Port, taskId, authURI, cred.UserName, path);
+               var sessionId = ServiceRef.RbdUserLogin(SessionManager.SessionManagerRef, cred.UserName, CommonUtil.ConvertSecureStringToString(cred.Password));
+               var outRes = new RbdServer(RbdServerAddress, Port, sessionId, authURI, cred.UserName, path);
                // A second client is built from the logged-in server so that the registered client
                // carries the session id.
                var clientNew = new RbdClient(null, outRes);

@@ -38,11 +38,11 @@ namespace EvteTo.DeployAutomation.RbdPowerShell
          }
          else if (input is EvteTo.ImageBuilder.Types.ImageProfile[])
          {
-            ImageBuilder.Types.ImageProfile[] input2 = (ImageBuilder.Types.ImageProfile[])input;
-            RemoteImageProfile[] output = new RemoteImageProfile[input2.Length];
+            ImageBuilder.Types.ImageProfile[] profiles = (ImageBuilder.Types.ImageProfile[])input;
+            RemoteImageProfile[] output = new RemoteImageProfile[profiles.Length];
             for (int i = 0; i != output.Length; ++i)
             {
-               WsdlImageProfile wip = input2[i].ToWsdlImageProfile();
+               WsdlImageProfile wip = profiles[i].ToWsdlImageProfile();
                output[i] = new RemoteImageProfile(wip);
             }
             return output;
