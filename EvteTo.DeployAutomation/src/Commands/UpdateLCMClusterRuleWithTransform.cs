@@ -117,8 +117,7 @@ namespace EvteTo.DeployAutomation.Commands
          if (!_allHosts && _pattern != null)
          {
             var patterns = new List<RulePattern>();
-            string[] patternStrings = _pattern;
-            foreach (var pattern in patternStrings)
+            foreach (var pattern in _pattern)
             {
                client.RuleManager.CreatePattern(patterns, pattern);
             }
